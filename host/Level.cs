@@ -1,0 +1,16 @@
+// Helpers for the level builders: what a scene in the editor would hold.
+using UnityEngine;
+
+public static class Level
+{
+	/// <summary>A new active object, child of parent when one is given.</summary>
+	public static GameObject Make(string name, GameObject parent = null)
+	{
+		GameObject go = new GameObject(name);
+		if (parent != null)
+		{
+			go.transform.parent = parent.transform;
+		}
+		return go;
+	}
+}

@@ -1,0 +1,58 @@
+// Stand-in for the Unity engine's static services (Application.LoadLevel, Time, Random, Debug). A level load
+// is requested here and done by Engine at the end of the frame.
+using System;
+
+namespace UnityEngine
+{
+	public static class Application
+	{
+		public static string loadedLevelName { get; internal set; }
+
+		public static bool isLoadingLevel
+		{
+			get { return Engine.PendingLevel != null; }
+		}
+
+		public static void LoadLevel(string name)
+		{
+			Engine.PendingLevel = name;
+		}
+	}
+
+	public static class Time
+	{
+		public const float deltaTime = 1f / 60f;
+
+		public static float time { get; internal set; }
+	}
+
+	public static class Random
+	{
+		internal static System.Random Source = new System.Random();
+
+		/// <summary>A float in [min, max].</summary>
+		public static float Range(float min, float max)
+		{
+			return min + (float)Source.NextDouble() * (max - min);
+		}
+
+		/// <summary>An int in [min, max), as the engine does for ints.</summary>
+		public static int Range(int min, int max)
+		{
+			return max <= min ? min : Source.Next(min, max);
+		}
+	}
+
+	public static class Debug
+	{
+		public static void Log(object message)
+		{
+			Console.Error.WriteLine(message);
+		}
+
+		public static void LogException(Exception e)
+		{
+			Console.Error.WriteLine(e);
+		}
+	}
+}

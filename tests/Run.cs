@@ -1,0 +1,49 @@
+// Starts the game as the host does, from a PlayerPrefs file that holds the given keys, and keeps what it prints.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class Run
+{
+	public static readonly List<string> Printed = new List<string>();
+	private static string file;
+
+	/// <summary>A new start of the game, with the outside services as a new device finds them.</summary>
+	public static void Start(params (string key, int value)[] prefs)
+	{
+		GameCenterManager.Reset();
+		BillingStore.AnswersPaid = false;
+		Printed.Clear();
+		Engine.Output = Printed.Add;
+		file = Path.GetTempFileName();
+		File.WriteAllLines(file, prefs.Select(p => p.key + " = " + p.value));
+		Host.Start(file);
+	}
+
+	/// <summary>Quits the game, as a player would, and starts it again on the same device.</summary>
+	public static void Restart()
+	{
+		Host.Quit();
+		Host.Start(file);
+	}
+
+	/// <summary>Runs host commands, one per line.</summary>
+	public static void Commands(string lines)
+	{
+		foreach (string line in lines.Split('\n'))
+		{
+			Host.Run(line);
+		}
+	}
+
+	/// <summary>The stored value, or null for a missing key.</summary>
+	public static int? Pref(string key)
+	{
+		int value = PlayerPrefs.GetInt(key, int.MinValue);
+		return value == int.MinValue ? null : value;
+	}
+}
