@@ -1,5 +1,5 @@
 // Does what Unity does for this game: registers the levels, loads Menu, runs frames and turns typed commands
-// into the messages that Unity and NGUI would send. Tests use it the same way.
+// into the messages that Unity and its UI plug-in would send. Tests use it the same way.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -124,12 +124,24 @@ public static class Host
 		}
 		foreach (Component c in Engine.ComponentsOf(go))
 		{
-			if (c is Renderer r && r.material != null)
+			switch (c)
 			{
-				parts.Add("material=" + r.material.name);
+				case Renderer r when r.material != null: parts.Add("material=" + r.material.name); break;
+				case UILabel l: parts.Add("text=\"" + l.text + "\""); break;
+				case UISprite s: parts.Add("sprite=" + s.spriteName); break;
+				case UI2DSprite s when s.sprite2D != null: parts.Add("sprite2D=" + s.sprite2D.name); break;
+				case UIToggle t: parts.Add("checked=" + (t.isChecked ? "true" : "false")); break;
+				case UISlider s: parts.Add("slider=" + Number(s.value)); break;
+				case TweenAlpha a: parts.Add("alpha=" + Number(a.value)); break;
+				case TweenOffset o: parts.Add("slide=" + Number(o.value)); break;
 			}
 		}
 		return string.Join(" ", parts);
+	}
+
+	private static string Number(float f)
+	{
+		return f.ToString("0.00", CultureInfo.InvariantCulture);
 	}
 
 	public static void Prefs()

@@ -40,6 +40,20 @@ public static class Run
 		}
 	}
 
+	/// <summary>What show prints for the active object name, or null when it is not active.</summary>
+	public static string Shown(string name)
+	{
+		int from = Printed.Count;
+		Host.Run("show");
+		return Printed.Skip(from).FirstOrDefault(line => line == name || line.StartsWith(name + " "));
+	}
+
+	/// <summary>The names among names that show lists as active.</summary>
+	public static string[] ShownOf(params string[] names)
+	{
+		return names.Where(name => Shown(name) != null).ToArray();
+	}
+
 	/// <summary>The stored value, or null for a missing key.</summary>
 	public static int? Pref(string key)
 	{

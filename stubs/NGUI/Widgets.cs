@@ -1,0 +1,43 @@
+// Stand-in for the UI plug-in's widgets that the graphs read and write: label text, sprite name, 2D sprite, checkbox
+// and slider value. They only hold what the player would see; the host's show prints it.
+using UnityEngine;
+
+public class UILabel : MonoBehaviour
+{
+	public string text = "";
+}
+
+public class UISprite : MonoBehaviour
+{
+	public string spriteName = "";
+}
+
+public class UI2DSprite : MonoBehaviour
+{
+	public Sprite sprite2D;
+}
+
+/// <summary>A checkbox. It does not flip itself on a click: the graphs set it.</summary>
+public class UIToggle : MonoBehaviour
+{
+	public bool isChecked;
+}
+
+public class UISlider : MonoBehaviour
+{
+	public float value;
+}
+
+/// <summary>Plays its click sound on the UI's click while enabled.</summary>
+public class UIPlaySound : MonoBehaviour
+{
+	public AudioClip audioClip;
+
+	private void OnClick()
+	{
+		if (enabled)
+		{
+			Engine.Say("sound: " + (audioClip == null ? "click" : audioClip.name) + " (" + gameObject.name + ")");
+		}
+	}
+}
