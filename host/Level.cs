@@ -13,4 +13,12 @@ public static class Level
 		}
 		return go;
 	}
+
+	/// <summary>A button with its click sound.</summary>
+	public static GameObject Button(string name, GameObject parent = null)
+	{
+		GameObject go = Make(name, parent);
+		go.AddComponent<UIPlaySound>();
+		return go;
+	}
 }

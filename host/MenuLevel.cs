@@ -7,18 +7,43 @@ public static class MenuLevel
 
 	public static void Build()
 	{
+		Level.Make("Main Camera");
+		Level.Make("Load");
 		Level.Make("Shutter");
 		GameObject mainMenu = Level.Make("MainMenu");
-		Level.Make("ButtonPlay", mainMenu);
+		foreach (string button in new[] { "ButtonPlay", "ButtonOptions", "ButtonProgress", "ButtonAchievements", "ButtonLeaderboard" })
+		{
+			Level.Button(button, mainMenu);
+		}
 		GameObject playMenu = Level.Make("PlayMenu");
 		foreach (string mode in Modes)
 		{
-			Level.Make(mode, playMenu);
+			Level.Button(mode, playMenu);
 		}
-		Level.Make("ButtonBackPlay", playMenu);
-		Level.Make("ButtonPurchase").AddComponent<BuyUnlock>();
-		Level.Make("ButtonRestore");
+		Level.Button("ButtonBackPlay", playMenu);
+		Level.Button("ButtonPurchase").AddComponent<BuyUnlock>();
+		Level.Button("ButtonRestore");
+		Level.Button("ButtonBackProgress");
+		GameObject options = Level.Make("Options");
+		Level.Button("ButtonMusic", options).AddComponent<UIToggle>();
+		Level.Button("ButtonSFX", options).AddComponent<UIToggle>();
+		Level.Button("ButtonBack", options);
+		Level.Make("ButtonDelete", options);
+		for (int i = 1; i <= 11; i++)
+		{
+			Level.Button("ButtonColor" + i, options).AddComponent<UIToggle>();
+			if (i <= 10)
+			{
+				Level.Make("Meta" + i, options);
+			}
+		}
+		GameObject popUp = Level.Make("ContainerPopUp");
+		Level.Button("ButtonYes", popUp);
+		Level.Button("ButtonNo", popUp);
+		Level.Make("BlackConfirm");
 		Level.Make("BackupScore").AddComponent<BackupScore>();
-		Level.Make("Graphs").AddComponent<Play_Component>();
+		GameObject graphs = Level.Make("Graphs");
+		graphs.AddComponent<Play_Component>();
+		graphs.AddComponent<ButtonMain_Component>().MenuMusic = new AudioClip("MenuMusic");
 	}
 }

@@ -2,9 +2,6 @@ using System;
 
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Main Menu config", "")]
-[Serializable]
 public partial class ButtonMain : uScriptLogic
 {
    /// <summary>

@@ -31,6 +31,18 @@ public static class Run
 		Host.Start(file);
 	}
 
+	/// <summary>The game is killed and started again: only what was saved is left.</summary>
+	public static void Reopen()
+	{
+		Host.Start(file);
+	}
+
+	/// <summary>An object of the scene, active or not, as the editor's hierarchy shows it.</summary>
+	public static GameObject Object(string name)
+	{
+		return Engine.Objects.First(go => go.name == name);
+	}
+
 	/// <summary>Runs host commands, one per line.</summary>
 	public static void Commands(string lines)
 	{
