@@ -1,7 +1,49 @@
 // The Game level: the objects the game's code looks up, with the components it reads but does not add.
+using UnityEngine;
+
 public static class GameLevel
 {
+	public static readonly string[] Blocks = { "block0", "block1", "block2", "block3", "block4" };
+
 	public static void Build()
 	{
+		Level.Make("PauseMenuGame");
+		Level.Make("OptionsGame");
+		GameObject[] blocks = new GameObject[Blocks.Length];
+		for (int i = 0; i < blocks.Length; i++)
+		{
+			blocks[i] = Level.Make(Blocks[i]);
+			blocks[i].AddComponent<Renderer>();
+			blocks[i].AddComponent<Collider>();
+		}
+		Level.Make("Background").AddComponent<Renderer>();
+		for (int i = 1; i <= 12; i++)
+		{
+			Level.Make("Decor" + i).AddComponent<Renderer>();
+		}
+		Level.Make("LabelScore").AddComponent<UILabel>();
+		Level.Make("LabelRecord");
+		Level.Make("Dot").AddComponent<DotSignal>();
+		Scroll_Component scroll = Level.Make("Main Camera").AddComponent<Scroll_Component>();
+		scroll.Block_List = blocks;
+		scroll.DefaultMaterial = new Material("DefaultMaterial");
+		scroll.Material1 = new Material("Material1");
+		scroll.Material2 = new Material("Material2");
+		scroll.Material3 = new Material("Material3");
+		scroll.Material4 = new Material("Material4");
+		scroll.Material5 = new Material("Material5");
+		scroll.Material6 = new Material("Material6");
+		scroll.Material7 = new Material("Material7");
+		scroll.Material8 = new Material("Material8");
+		scroll.Material9 = new Material("Material9");
+		scroll.Material10 = new Material("Material10");
+		scroll.Material11 = new Material("Material11");
+		scroll.FailColor = new Material("FailColor");
+		scroll.HighScoreSound = new AudioClip("HighScoreSound");
+		// Each move takes a block 5 units down in 1 s, so the lowest block passes -14.5 about 4 s into a run;
+		// each tick adds (5 x 1.01 x 10 =) about 50 to the score.
+		scroll.Speed_Translate = new Vector3(0f, -5f, 0f);
+		scroll.Duration_Translate = 1f;
+		scroll.Score_multiplier = 10f;
 	}
 }
