@@ -12,6 +12,8 @@ public static class Host
 	public static void Start(string prefsFile)
 	{
 		PlayerPrefs.Open(prefsFile);
+		// A fixed seed, so the same commands give the same run.
+		UnityEngine.Random.InitState(1);
 		Engine.RegisterLevel("Menu", MenuLevel.Build);
 		Engine.RegisterLevel("Game", GameLevel.Build);
 		Engine.LoadLevel("Menu");

@@ -28,7 +28,12 @@ namespace UnityEngine
 
 	public static class Random
 	{
-		internal static System.Random Source = new System.Random();
+		private static System.Random Source = new System.Random();
+
+		public static void InitState(int seed)
+		{
+			Source = new System.Random(seed);
+		}
 
 		/// <summary>A float in [min, max].</summary>
 		public static float Range(float min, float max)
