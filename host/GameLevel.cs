@@ -7,8 +7,25 @@ public static class GameLevel
 
 	public static void Build()
 	{
-		Level.Make("PauseMenuGame");
-		Level.Make("OptionsGame");
+		GameObject pauseMenu = Level.Make("PauseMenuGame");
+		foreach (string button in new[] { "ButtonRestartGame", "ButtonQuitGame", "ButtonOptionsGame" })
+		{
+			Level.Button(button, pauseMenu).AddComponent<TweenOffset>();
+		}
+		GameObject options = Level.Make("OptionsGame");
+		Level.Button("ButtonMusicGame", options).AddComponent<UIToggle>();
+		Level.Make("ButtonSFXGame", options).AddComponent<UIToggle>();
+		Level.Button("ButtonBackGame", options);
+		GameObject failMenu = Level.Make("FailMenu");
+		foreach (string button in new[] { "ButtonRestartFail", "ButtonQuitFail", "ButtonLeaderboardFail", "ButtonTwitter" })
+		{
+			Level.Button(button, failMenu);
+		}
+		Level.Make("LabelTuto").AddComponent<UILabel>();
+		Level.Make("SpritePlay").AddComponent<UISprite>();
+		Level.Make("Cube");
+		Level.Make("SpriteBarL");
+		Level.Make("SpriteBarR");
 		GameObject[] blocks = new GameObject[Blocks.Length];
 		for (int i = 0; i < blocks.Length; i++)
 		{
@@ -45,5 +62,8 @@ public static class GameLevel
 		scroll.Speed_Translate = new Vector3(0f, -5f, 0f);
 		scroll.Duration_Translate = 1f;
 		scroll.Score_multiplier = 10f;
+		GameObject graphs = Level.Make("Graphs");
+		graphs.AddComponent<GameMode_Component>();
+		graphs.AddComponent<Pause_Component>();
 	}
 }

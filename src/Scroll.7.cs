@@ -132,7 +132,7 @@ public partial class Scroll : uScriptLogic
       }
       if ( null == local_158_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
-         local_158_UnityEngine_GameObject = GameObject.Find( "PauseMenuGame" );
+         local_158_UnityEngine_GameObject = GameObject.Find( "FailMenu" );
       }
       if ( null == local_161_UnityEngine_GameObject || !m_RegisteredForEvents )
       {
@@ -255,10 +255,13 @@ public partial class Scroll : uScriptLogic
 
    /// <summary>
    /// Starts the run: the first block (local_28, Block_List[Index_30] at local_27), then local_54
-   /// (picked while it holds no block) and local_0 above it, then the speed and score tick.
+   /// (picked while it holds no block) and local_0 above it, then the speed and score tick. The gate
+   /// closes behind it, as gate 174 does, so the "Start" of a dot held again after a pause passes no
+   /// more.
    /// </summary>
    private void Relay_Out_4()
    {
+      Relay_Close_4();
       Relay_AtIndex_30();
       Relay_In_68();
       Relay_Random_13();
