@@ -6,10 +6,7 @@ using System;
 /// the friendly name "Untitled". Serializable lets Unity store these field values with the owning
 /// object.
 /// </summary>
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
-public class Fail : uScriptLogic
+public partial class Fail : uScriptLogic
 {
    private string local_1_System_String = string.Empty;
    /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class Fail : uScriptLogic
 {
     /// <summary>

@@ -5,9 +5,6 @@ using Object = UnityEngine.Object;
 
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
-[Serializable]
 public partial class Fail  : uScriptLogic
 {
 
