@@ -4,6 +4,7 @@ using UnityEngine;
 public static class GameLevel
 {
 	public static readonly string[] Blocks = { "block0", "block1", "block2", "block3", "block4" };
+	public static readonly string[] Reports = { "ReportUnlock", "ReportUnlock250", "ReportUnlock500", "ReportUnlock500HC", "ReportUnlock850HC", "ReportUnlock50000", "ReportUnlock100000", "ReportHighScore", "ReportHighScoreMode", "ReportTotal" };
 
 	public static void Build()
 	{
@@ -17,10 +18,25 @@ public static class GameLevel
 		Level.Make("ButtonSFXGame", options).AddComponent<UIToggle>();
 		Level.Button("ButtonBackGame", options);
 		GameObject failMenu = Level.Make("FailMenu");
-		foreach (string button in new[] { "ButtonRestartFail", "ButtonQuitFail", "ButtonLeaderboardFail", "ButtonTwitter" })
+		foreach (string report in Reports)
 		{
-			Level.Button(button, failMenu);
+			Level.AddSwitchedOff(failMenu, report);
 		}
+		foreach (string button in new[] { "ButtonRestartFail", "ButtonQuitFail", "ButtonLeaderboardFail" })
+		{
+			Level.Button(button, failMenu).AddComponent<TweenOffset>();
+		}
+		Level.Button("ButtonTwitter", failMenu);
+		Level.Make("Objective", failMenu).AddComponent<UI2DSprite>();
+		Level.Make("Foreground", failMenu).AddComponent<UISprite>();
+		foreach (string label in new[] { "LabelFinalScore", "LabelMetaNameFail", "LabelScoreMetaCM", "LabelScoreMeta", "LabelClear" })
+		{
+			Level.Make(label, failMenu).AddComponent<UILabel>();
+		}
+		Level.Make("LabelScoreMetaBar", failMenu);
+		Level.Make("White", failMenu).AddComponent<UISlider>();
+		Level.Make("ShutterGame");
+		Level.Make("CountDown");
 		Level.Make("LabelTuto").AddComponent<UILabel>();
 		Level.Make("SpritePlay").AddComponent<UISprite>();
 		Level.Make("Cube");
@@ -38,7 +54,7 @@ public static class GameLevel
 		{
 			Level.Make("Decor" + i).AddComponent<Renderer>();
 		}
-		Level.Make("LabelScore").AddComponent<UILabel>();
+		Level.Make("LabelScore", Level.Make("TopBarScore")).AddComponent<UILabel>();
 		Level.Make("LabelRecord");
 		Level.Make("Dot").AddComponent<DotSignal>();
 		Scroll_Component scroll = Level.Make("Main Camera").AddComponent<Scroll_Component>();
@@ -65,5 +81,22 @@ public static class GameLevel
 		GameObject graphs = Level.Make("Graphs");
 		graphs.AddComponent<GameMode_Component>();
 		graphs.AddComponent<Pause_Component>();
+		graphs.AddComponent<GameCenter_Component>();
+		Fail_Component fail = graphs.AddComponent<Fail_Component>();
+		fail.FailMenu = new AudioClip("FailMenu");
+		fail.FailSound = new AudioClip("FailSound");
+		fail.BipSound = new AudioClip("BipSound");
+		fail.UnlockSound = new AudioClip("UnlockSound");
+		fail.Meta1 = new Sprite("Meta1");
+		fail.Meta2 = new Sprite("Meta2");
+		fail.Meta3 = new Sprite("Meta3");
+		fail.Meta4 = new Sprite("Meta4");
+		fail.Meta5 = new Sprite("Meta5");
+		fail.Meta6 = new Sprite("Meta6");
+		fail.Meta7 = new Sprite("Meta7");
+		fail.Meta8 = new Sprite("Meta8");
+		fail.Meta9 = new Sprite("Meta9");
+		fail.Meta10 = new Sprite("Meta10");
+		fail.Meta11 = new Sprite("Meta11");
 	}
 }

@@ -14,6 +14,16 @@ public static class Level
 		return go;
 	}
 
+	/// <summary>A behaviour that the scene holds switched off, named by its type: it wakes with the object,
+	/// and its OnEnable runs only when a graph switches it on.</summary>
+	public static void AddSwitchedOff(GameObject go, string type)
+	{
+		bool active = go.activeSelf;
+		go.SetActive(false);
+		((Behaviour)go.AddComponent(typeof(Report).Assembly.GetType(type))).enabled = false;
+		go.SetActive(active);
+	}
+
 	/// <summary>A button with its click sound.</summary>
 	public static GameObject Button(string name, GameObject parent = null)
 	{

@@ -1319,10 +1319,9 @@ logic_uScriptAct_Delay_uScriptAct_Delay_65.SetParent(g);
    void Relay_Output2_18()
    {
       // The gate is opened before the stored Hard best is read, and only inside the delayed
-      // branch. AutoCloseCount is 0, and nothing in this graph calls Close or Toggle on the gate.
-      // Once opened, it stays open and lets every later report through to the 500HC and 850HC
-      // score checks.
+      // branch, then tested: a Hard run goes on to the 500HC and 850HC score checks.
       Relay_Open_4();
+      Relay_In_4();
       Relay_In_29();
    }
    
@@ -1486,11 +1485,6 @@ logic_uScriptAct_Delay_uScriptAct_Delay_65.SetParent(g);
          // only when that delay completes. It then reads Score from the component again rather
          // than reusing the value seen when the report arrived.
          Relay_In_30();
-         // The gate is tested here, in the same call that stores the new total and before the 1.5
-         // s delay has started counting. The Hard-mode switch output that opens the gate runs only
-         // after that delay. So this test sees the gate state left by earlier reports, not the one
-         // set for the current report. The gate starts closed because StartOpen is false.
-         Relay_In_4();
       }
    }
    

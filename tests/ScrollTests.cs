@@ -84,7 +84,8 @@ public class ScrollTests
 		Run.Commands("press Dot\nwait 2\nhit Dot block0");
 		Assert.All(Run.ShownOf(Blocks), name => Assert.Contains("material=FailColor", Run.Shown(name)));
 		int score = Score();
-		Run.Commands("wait 3");
+		// A tick comes every second; the fail menu hides the score bar 1.75 s after the touch.
+		Run.Commands("wait 1.5");
 		Assert.Equal(score, Score());
 	}
 
