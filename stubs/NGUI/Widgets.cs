@@ -31,13 +31,11 @@ public class UISlider : MonoBehaviour
 /// <summary>Plays its click sound on the UI's click while enabled.</summary>
 public class UIPlaySound : MonoBehaviour
 {
-	public AudioClip audioClip;
-
 	private void OnClick()
 	{
 		if (enabled)
 		{
-			Engine.Say("sound: " + (audioClip == null ? "click" : audioClip.name) + " (" + gameObject.name + ")");
+			Engine.Say("sound: click (" + gameObject.name + ")");
 		}
 	}
 }

@@ -6,8 +6,6 @@ namespace UnityEngine
 {
 	public static class Application
 	{
-		public static string loadedLevelName { get; internal set; }
-
 		public static bool isLoadingLevel
 		{
 			get { return Engine.PendingLevel != null; }

@@ -20,13 +20,9 @@ namespace UnityEngine
 
 	public class AudioClip : Object
 	{
-		/// <summary>Length in seconds; a blank placeholder clip is silent and ends at once.</summary>
-		public float length { get; private set; }
-
-		public AudioClip(string name, float length = 0f)
+		public AudioClip(string name)
 		{
 			this.name = name;
-			this.length = length;
 		}
 	}
 
@@ -39,7 +35,8 @@ namespace UnityEngine
 
 		public bool isPlaying
 		{
-			get { return startTime >= 0f && clip != null && (loop || Time.time < startTime + clip.length); }
+			// A blank placeholder clip has no length: played once, it ends with the frame.
+			get { return startTime >= 0f && clip != null && (loop || Time.time <= startTime); }
 		}
 
 		public void Play()

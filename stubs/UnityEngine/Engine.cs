@@ -55,7 +55,6 @@ namespace UnityEngine
 				Say("error: no level named " + name);
 				return;
 			}
-			Application.loadedLevelName = name;
 			Say("level: " + name + " loaded");
 			build();
 		}

@@ -205,11 +205,6 @@ namespace UnityEngine
 			}
 		}
 
-		public void SendMessage(string methodName)
-		{
-			SendMessage(methodName, null);
-		}
-
 		internal void Destroy()
 		{
 			foreach (Component c in components)
@@ -241,11 +236,6 @@ namespace UnityEngine
 		public Transform transform
 		{
 			get { return gameObject.transform; }
-		}
-
-		public T GetComponent<T>() where T : class
-		{
-			return gameObject.GetComponent<T>();
 		}
 	}
 
