@@ -29,10 +29,12 @@ public static class GameLevel
 		Level.Button("ButtonTwitter", failMenu);
 		Level.Make("Objective", failMenu).AddComponent<UI2DSprite>();
 		Level.Make("Foreground", failMenu).AddComponent<UISprite>();
-		foreach (string label in new[] { "LabelFinalScore", "LabelMetaNameFail", "LabelScoreMetaCM", "LabelScoreMeta", "LabelClear" })
+		foreach (string label in new[] { "LabelFinalScore", "LabelMetaNameFail", "LabelScoreMetaCM", "LabelScoreMeta" })
 		{
 			Level.Make(label, failMenu).AddComponent<UILabel>();
 		}
+		Level.Make("LabelClear", Level.Make("ContainerPopUpUnlock", failMenu)).AddComponent<UILabel>();
+		Level.Make("BlackUnlock", failMenu);
 		Level.Make("LabelScoreMetaBar", failMenu);
 		Level.Make("White", failMenu).AddComponent<UISlider>();
 		Level.Make("ShutterGame");

@@ -180,10 +180,16 @@ public partial class Fail : uScriptLogic
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_203.ToggleOut += new System.EventHandler( uScriptAct_Toggle_ToggleOut_203 );
 	}
 
+	/// <summary>
+	/// Finds the scene's objects, then hides the unlock pop-up (its hide toggles 174 and 176) until a round
+	/// unlocks a background.
+	/// </summary>
 	public void Start()
 	{
 		SyncUnityHooks();
 		m_RegisteredForEvents = true;
+		Relay_TurnOff_174();
+		Relay_TurnOff_176();
 	}
 
 	public void OnEnable()
@@ -495,8 +501,8 @@ public partial class Fail : uScriptLogic
 
 	/// <summary>
 	/// "Fail" (any other signal does nothing): "Report" to FailMenu (the GameCenter graph records the run,
-	/// whose score is final now), the fail sound and the fail music as the SFX and Music preferences allow,
-	/// and the 1.5 s wait before the fail menu.
+	/// whose score is final now), the run's score added to CurrentScore, the fail sound and the fail music as
+	/// the SFX and Music preferences allow, and the 1.5 s wait before the fail menu.
 	/// </summary>
 	private void Relay_In_0()
 	{
@@ -505,6 +511,7 @@ public partial class Fail : uScriptLogic
 		if ( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_0.Same )
 		{
 			Relay_SendSignal_213();
+			Relay_In_159();
 			Relay_In_24();
 			Relay_In_19();
 			Relay_In_8();
@@ -729,7 +736,8 @@ public partial class Fail : uScriptLogic
 	}
 
 	/// <summary>
-	/// The objective's height, e.g. "670 CM", on LabelScoreMetaCM.
+	/// The objective's height, e.g. "670 CM", on LabelScoreMetaCM; then the progress towards it (objectives
+	/// 1 to 10: the last step and 12 never come here).
 	/// </summary>
 	private void Relay_In_98()
 	{
@@ -737,6 +745,10 @@ public partial class Fail : uScriptLogic
 		this.logic_uScriptAct_SetString_uScriptAct_SetString_98.In( this.logic_uScriptAct_SetString_Value_98, logic_uScriptAct_SetString_ToUpperCase_98, logic_uScriptAct_SetString_ToLowerCase_98, logic_uScriptAct_SetString_TrimWhitespace_98, out this.logic_uScriptAct_SetString_Target_98 );
 		this.property_text_Detox_ScriptEditor_Parameter_text_53 = this.logic_uScriptAct_SetString_Target_98;
 		property_text_Detox_ScriptEditor_Parameter_text_53_Set_Refresh();
+		if ( this.logic_uScriptAct_SetString_uScriptAct_SetString_98.Out )
+		{
+			Relay_In_163();
+		}
 	}
 
 	private void Relay_In_101()
@@ -1081,17 +1093,284 @@ public partial class Fail : uScriptLogic
 	}
 
 	/// <summary>
-	/// Delays 151 and 173 belong to the progress display and the unlock pop-up, whose start and outputs
-	/// are not in the pieces; Update only polls them.
+	/// Delay 151 belongs to the progress bar's steps, whose wires are not in the pieces; Update only polls it.
 	/// </summary>
 	private void Relay_DrivenDelay_151()
 	{
 		this.logic_uScriptAct_Delay_DrivenDelay_151 = this.logic_uScriptAct_Delay_uScriptAct_Delay_151.DrivenDelay( );
 	}
 
+	/// <summary>
+	/// CurrentScore less the height just reached, so the distance past the objective counts towards the next.
+	/// </summary>
+	private void Relay_In_156()
+	{
+		this.logic_uScriptAct_SubtractInt_A_156 = this.local_178_System_Int32;
+		this.logic_uScriptAct_SubtractInt_B_156 = this.local_41_System_Int32;
+		this.logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_156.In( this.logic_uScriptAct_SubtractInt_A_156, this.logic_uScriptAct_SubtractInt_B_156, out this.logic_uScriptAct_SubtractInt_IntResult_156, out this.logic_uScriptAct_SubtractInt_FloatResult_156 );
+		this.local_178_System_Int32 = this.logic_uScriptAct_SubtractInt_IntResult_156;
+		if ( this.logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_156.Out )
+		{
+			Relay_In_177();
+		}
+	}
+
+	private void Relay_In_158()
+	{
+		this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_158 = this.local_160_System_String;
+		this.logic_uScriptAct_SetPreferenceKeyInt_Value_158 = this.local_178_System_Int32;
+		this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_158.In( this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_158, this.logic_uScriptAct_SetPreferenceKeyInt_Value_158 );
+	}
+
+	/// <summary>
+	/// Once a round: the stored CurrentScore (local_161) and the run's score (local_178) are added and stored.
+	/// </summary>
+	private void Relay_In_159()
+	{
+		this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_159 = this.local_144_System_String;
+		this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_159.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_159, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_159, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_159 );
+		this.local_161_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_159;
+		if ( this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_159.Out )
+		{
+			Relay_In_162();
+		}
+	}
+
+	private void Relay_In_162()
+	{
+		this.logic_uScriptAct_AddInt_A_162 = new int[] { this.local_161_System_Int32 };
+		this.logic_uScriptAct_AddInt_B_162 = new int[] { property_Score_Detox_ScriptEditor_Parameter_Score_147_Get_Refresh() };
+		this.logic_uScriptAct_AddInt_uScriptAct_AddInt_162.In( this.logic_uScriptAct_AddInt_A_162, this.logic_uScriptAct_AddInt_B_162, out this.logic_uScriptAct_AddInt_IntResult_162, out this.logic_uScriptAct_AddInt_FloatResult_162 );
+		this.local_178_System_Int32 = this.logic_uScriptAct_AddInt_IntResult_162;
+		if ( this.logic_uScriptAct_AddInt_uScriptAct_AddInt_162.Out )
+		{
+			Relay_In_158();
+		}
+	}
+
+	/// <summary>
+	/// CurrentScore on LabelScoreMeta, CurrentScore / height on White, then the check.
+	/// </summary>
+	private void Relay_In_163()
+	{
+		this.logic_uScriptAct_IntToString_Target_163 = this.local_178_System_Int32;
+		this.logic_uScriptAct_IntToString_uScriptAct_IntToString_163.In( this.logic_uScriptAct_IntToString_Target_163, this.logic_uScriptAct_IntToString_StandardFormat_163, this.logic_uScriptAct_IntToString_CustomFormat_163, this.logic_uScriptAct_IntToString_CustomCulture_163, out this.logic_uScriptAct_IntToString_Result_163 );
+		this.local_165_System_String = this.logic_uScriptAct_IntToString_Result_163;
+		if ( this.logic_uScriptAct_IntToString_uScriptAct_IntToString_163.Out )
+		{
+			Relay_In_164();
+		}
+	}
+
+	private void Relay_In_164()
+	{
+		this.logic_uScriptAct_SetString_Value_164 = this.local_165_System_String;
+		this.logic_uScriptAct_SetString_uScriptAct_SetString_164.In( this.logic_uScriptAct_SetString_Value_164, logic_uScriptAct_SetString_ToUpperCase_164, logic_uScriptAct_SetString_ToLowerCase_164, logic_uScriptAct_SetString_TrimWhitespace_164, out this.logic_uScriptAct_SetString_Target_164 );
+		this.property_text_Detox_ScriptEditor_Parameter_text_166 = this.logic_uScriptAct_SetString_Target_164;
+		property_text_Detox_ScriptEditor_Parameter_text_166_Set_Refresh();
+		if ( this.logic_uScriptAct_SetString_uScriptAct_SetString_164.Out )
+		{
+			Relay_In_154();
+		}
+	}
+
+	private void Relay_In_154()
+	{
+		this.logic_uScriptAct_DivideInt_A_154 = this.local_178_System_Int32;
+		this.logic_uScriptAct_DivideInt_B_154 = this.local_41_System_Int32;
+		this.logic_uScriptAct_DivideInt_uScriptAct_DivideInt_154.In( this.logic_uScriptAct_DivideInt_A_154, this.logic_uScriptAct_DivideInt_B_154, out this.logic_uScriptAct_DivideInt_IntResult_154, out this.logic_uScriptAct_DivideInt_FloatResult_154 );
+		if ( this.logic_uScriptAct_DivideInt_uScriptAct_DivideInt_154.Out )
+		{
+			Relay_In_181();
+		}
+	}
+
+	private void Relay_In_181()
+	{
+		this.logic_uScriptAct_SetFloat_Value_181 = this.logic_uScriptAct_DivideInt_FloatResult_154;
+		this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_181.In( this.logic_uScriptAct_SetFloat_Value_181, out this.logic_uScriptAct_SetFloat_Target_181 );
+		this.property_value_Detox_ScriptEditor_Parameter_value_180 = this.logic_uScriptAct_SetFloat_Target_181;
+		property_value_Detox_ScriptEditor_Parameter_value_180_Set_Refresh();
+		if ( this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_181.Out )
+		{
+			Relay_In_167();
+		}
+	}
+
+	/// <summary>
+	/// CurrentScore has reached the objective's height: the next background is unlocked.
+	/// </summary>
+	private void Relay_In_167()
+	{
+		this.logic_uScriptCon_CompareInt_A_167 = this.local_178_System_Int32;
+		this.logic_uScriptCon_CompareInt_B_167 = this.local_41_System_Int32;
+		this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_167.In( this.logic_uScriptCon_CompareInt_A_167, this.logic_uScriptCon_CompareInt_B_167 );
+		if ( this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_167.GreaterThanOrEqualTo )
+		{
+			Relay_In_168();
+		}
+	}
+
+	private void Relay_In_168()
+	{
+		this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_168 = this.local_80_System_String;
+		this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_168.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_168, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_168, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_168 );
+		this.local_118_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_168;
+		if ( this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_168.Out )
+		{
+			Relay_In_170();
+		}
+	}
+
+	private void Relay_In_170()
+	{
+		this.logic_uScriptAct_AddInt_A_170 = new int[] { this.local_118_System_Int32 };
+		this.logic_uScriptAct_AddInt_uScriptAct_AddInt_170.In( this.logic_uScriptAct_AddInt_A_170, this.logic_uScriptAct_AddInt_B_170, out this.logic_uScriptAct_AddInt_IntResult_170, out this.logic_uScriptAct_AddInt_FloatResult_170 );
+		this.local_169_System_Int32 = this.logic_uScriptAct_AddInt_IntResult_170;
+		if ( this.logic_uScriptAct_AddInt_uScriptAct_AddInt_170.Out )
+		{
+			Relay_In_171();
+		}
+	}
+
+	private void Relay_In_171()
+	{
+		this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_171 = this.local_80_System_String;
+		this.logic_uScriptAct_SetPreferenceKeyInt_Value_171 = this.local_169_System_Int32;
+		this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_171.In( this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_171, this.logic_uScriptAct_SetPreferenceKeyInt_Value_171 );
+		if ( this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_171.Out )
+		{
+			Relay_In_185();
+		}
+	}
+
+	private void Relay_TurnOn_172()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_172.TurnOn( logic_uScriptAct_Toggle_Target_172, logic_uScriptAct_Toggle_IgnoreChildren_172 );
+	}
+
+	/// <summary>
+	/// The pop-up shows 3 s; then the objective is shown again for the new UnlockedBG.
+	/// </summary>
+	private void Relay_In_173()
+	{
+		this.logic_uScriptAct_Delay_uScriptAct_Delay_173.In( this.logic_uScriptAct_Delay_Duration_173, this.logic_uScriptAct_Delay_SingleFrame_173 );
+		this.logic_uScriptAct_Delay_DrivenDelay_173 = true;
+		if ( this.logic_uScriptAct_Delay_uScriptAct_Delay_173.AfterDelay )
+		{
+			Relay_TurnOff_174();
+			Relay_TurnOff_176();
+			Relay_TurnOn_183();
+			Relay_In_71();
+		}
+	}
+
 	private void Relay_DrivenDelay_173()
 	{
 		this.logic_uScriptAct_Delay_DrivenDelay_173 = this.logic_uScriptAct_Delay_uScriptAct_Delay_173.DrivenDelay( );
+		if ( this.logic_uScriptAct_Delay_DrivenDelay_173 && this.logic_uScriptAct_Delay_uScriptAct_Delay_173.AfterDelay )
+		{
+			Relay_TurnOff_174();
+			Relay_TurnOff_176();
+			Relay_TurnOn_183();
+			Relay_In_71();
+		}
+	}
+
+	private void Relay_TurnOff_174()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_174.TurnOff( logic_uScriptAct_Toggle_Target_174, logic_uScriptAct_Toggle_IgnoreChildren_174 );
+	}
+
+	private void Relay_TurnOn_175()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_175.TurnOn( logic_uScriptAct_Toggle_Target_175, logic_uScriptAct_Toggle_IgnoreChildren_175 );
+	}
+
+	private void Relay_TurnOff_176()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_176.TurnOff( logic_uScriptAct_Toggle_Target_176, logic_uScriptAct_Toggle_IgnoreChildren_176 );
+	}
+
+	/// <summary>
+	/// With the reduced CurrentScore stored: ReportUnlock, the unlock sound, the LabelClear message and the
+	/// pop-up over the objective's name.
+	/// </summary>
+	private void Relay_In_177()
+	{
+		this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_177 = this.local_179_System_String;
+		this.logic_uScriptAct_SetPreferenceKeyInt_Value_177 = this.local_178_System_Int32;
+		this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_177.In( this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_177, this.logic_uScriptAct_SetPreferenceKeyInt_Value_177 );
+		if ( this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_177.Out )
+		{
+			Relay_TurnOn_199();
+			Relay_In_191();
+			Relay_In_214();
+			Relay_In_541();
+			Relay_TurnOn_172();
+			Relay_TurnOn_175();
+			Relay_TurnOff_182();
+			Relay_In_173();
+		}
+	}
+
+	private void Relay_TurnOff_182()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_182.TurnOff( logic_uScriptAct_Toggle_Target_182, logic_uScriptAct_Toggle_IgnoreChildren_182 );
+	}
+
+	private void Relay_TurnOn_183()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_183.TurnOn( logic_uScriptAct_Toggle_Target_183, logic_uScriptAct_Toggle_IgnoreChildren_183 );
+	}
+
+	/// <summary>
+	/// The new background becomes the selected one.
+	/// </summary>
+	private void Relay_In_185()
+	{
+		this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_185 = this.local_184_System_String;
+		this.logic_uScriptAct_SetPreferenceKeyInt_Value_185 = this.local_169_System_Int32;
+		this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_185.In( this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_185, this.logic_uScriptAct_SetPreferenceKeyInt_Value_185 );
+		if ( this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_185.Out )
+		{
+			Relay_In_156();
+		}
+	}
+
+	private void Relay_Play_186()
+	{
+		this.logic_uScriptAct_PlaySound_audioClip_186 = this.UnlockSound;
+		this.logic_uScriptAct_PlaySound_uScriptAct_PlaySound_186.Play( this.logic_uScriptAct_PlaySound_audioClip_186, this.logic_uScriptAct_PlaySound_target_186, this.logic_uScriptAct_PlaySound_volume_186, this.logic_uScriptAct_PlaySound_loop_186 );
+	}
+
+	private void Relay_In_189()
+	{
+		this.logic_uScriptCon_CompareBool_Bool_189 = this.local_192_System_Boolean;
+		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_189.In( this.logic_uScriptCon_CompareBool_Bool_189 );
+		if ( this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_189.True )
+		{
+			Relay_Play_186();
+		}
+	}
+
+	/// <summary>
+	/// The unlock sound plays when SFX is on (local_192).
+	/// </summary>
+	private void Relay_In_191()
+	{
+		this.logic_uScriptAct_GetPreferenceKeyBool_KeyName_191 = this.local_SFX_System_String;
+		this.logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_191.In( this.logic_uScriptAct_GetPreferenceKeyBool_KeyName_191, this.logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_191, out this.logic_uScriptAct_GetPreferenceKeyBool_Value_191 );
+		this.local_192_System_Boolean = this.logic_uScriptAct_GetPreferenceKeyBool_Value_191;
+		if ( this.logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_191.Out )
+		{
+			Relay_In_189();
+		}
+	}
+
+	private void Relay_TurnOn_199()
+	{
+		logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_199.TurnOn( logic_uScriptAct_ToggleComponent_Target_199, logic_uScriptAct_ToggleComponent_ComponentName_199 );
 	}
 
 	/// <summary>

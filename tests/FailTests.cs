@@ -127,6 +127,50 @@ public class FailTests
 	}
 
 	[Fact]
+	public void ARoundShortOfTheObjectiveAddsToTheProgressOnly()
+	{
+		int score = PlayRound(("CurrentScore", 100));
+		Assert.Equal(100 + score, Run.Pref("CurrentScore"));
+		Assert.Equal("LabelScoreMeta text=\"" + (100 + score) + "\"", Run.Shown("LabelScoreMeta"));
+		Assert.Equal("White slider=" + ((100 + score) / 670f).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), Run.Shown("White"));
+		Assert.Null(Run.Pref("UnlockedBG"));
+		Assert.Empty(Run.ShownOf("ContainerPopUpUnlock", "BlackUnlock"));
+		Assert.False(Submitted("achievement com.samplestudio.otl.achievement_01 at 100%"));
+	}
+
+	[Fact]
+	public void ReachingTheObjectiveUnlocksTheNextBackgroundAndObjective()
+	{
+		int score = PlayRound(("CurrentScore", 669));
+		Assert.Equal(2, Run.Pref("UnlockedBG"));
+		Assert.Equal(2, Run.Pref("SelectedBG"));
+		Assert.Equal(669 + score - 670, Run.Pref("CurrentScore"));
+		Assert.Equal(new[] { "ContainerPopUpUnlock", "BlackUnlock" }, Run.ShownOf("ContainerPopUpUnlock", "BlackUnlock", "LabelMetaNameFail"));
+		Assert.Equal("LabelClear text=\"\"", Run.Shown("LabelClear"));
+		Assert.Contains("sound: UnlockSound starts on Main Camera (volume 0.35)", Run.Printed);
+		Assert.True(Submitted("achievement com.samplestudio.otl.achievement_01 at 100%"));
+		Run.Commands("wait 3");
+		Assert.Equal(new[] { "LabelMetaNameFail" }, Run.ShownOf("ContainerPopUpUnlock", "BlackUnlock", "LabelMetaNameFail"));
+		Assert.Equal("LabelMetaNameFail text=\"CHICHEN ITZA\"", Run.Shown("LabelMetaNameFail"));
+		Assert.Equal("LabelScoreMeta text=\"" + (score - 1) + "\"", Run.Shown("LabelScoreMeta"));
+		Assert.Equal(2, Run.Pref("UnlockedBG"));
+	}
+
+	[Fact]
+	public void TheDistancePastAnObjectiveCountsTowardsTheNextOne()
+	{
+		PlayRound(("UnlockedBG", 7), ("CurrentScore", 16929 + 30065));
+		Assert.Equal(8, Run.Pref("UnlockedBG"));
+		Assert.Equal("LabelClear text=\"YOU HAVE UNLOCKED A NEW BACKGROUND COLOR AND A NEW OBJECTIVE\"", Run.Shown("LabelClear"));
+		Run.Commands("wait 3");
+		Assert.Equal(9, Run.Pref("UnlockedBG"));
+		Assert.True(Submitted("achievement com.samplestudio.otl.achievement_08 at 100%"));
+		Assert.NotNull(Run.Shown("ContainerPopUpUnlock"));
+		Run.Commands("wait 3");
+		Assert.Equal("LabelMetaNameFail text=\"EMPIRE STATE BUILDING\"", Run.Shown("LabelMetaNameFail"));
+	}
+
+	[Fact]
 	public void RestartReloadsTheGameAndQuitStoresFromGameAndLoadsTheMenu()
 	{
 		PlayRound();

@@ -25,7 +25,14 @@ public class UIToggle : MonoBehaviour
 
 public class UISlider : MonoBehaviour
 {
-	public float value;
+	private float position;
+
+	/// <summary>The thumb's place, 0 (empty) to 1 (full); a value outside is held at the nearer end.</summary>
+	public float value
+	{
+		get { return position; }
+		set { position = System.Math.Clamp(value, 0f, 1f); }
+	}
 }
 
 /// <summary>Plays its click sound on the UI's click while enabled.</summary>
