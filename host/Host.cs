@@ -60,7 +60,7 @@ public static class Host
 
 	public static void Wait(float seconds)
 	{
-		int frames = (int)Math.Round(seconds / Time.deltaTime);
+		int frames = (int)Math.Round(seconds / Time.unscaledDeltaTime);
 		for (int i = 0; i < frames; i++)
 		{
 			Engine.Frame();

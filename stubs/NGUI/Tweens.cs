@@ -1,5 +1,5 @@
 // Stand-in for the UI plug-in's tweens that the graphs start: TweenAlpha fades an object's alpha, TweenOffset slides a
-// widget from its start (0) to its end (1). Each advances a step every Update.
+// widget from its start (0) to its end (1). Each advances a step every Update, whatever the time scale.
 using UnityEngine;
 
 public class TweenAlpha : MonoBehaviour
@@ -29,7 +29,7 @@ public class TweenAlpha : MonoBehaviour
 
 	private void Update()
 	{
-		elapsed += Time.deltaTime;
+		elapsed += Time.unscaledDeltaTime;
 		float t = duration <= 0f ? 1f : System.Math.Min(elapsed / duration, 1f);
 		value = from + (to - from) * t;
 		if (t >= 1f)
@@ -60,7 +60,7 @@ public class TweenOffset : MonoBehaviour
 	{
 		if (playing)
 		{
-			value = System.Math.Min(value + Time.deltaTime / duration, 1f);
+			value = System.Math.Min(value + Time.unscaledDeltaTime / duration, 1f);
 			playing = value < 1f;
 		}
 	}

@@ -19,7 +19,16 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		public const float deltaTime = 1f / 60f;
+		/// <summary>How fast game time runs: 1 normal, 0 paused.</summary>
+		public static float timeScale = 1f;
+
+		/// <summary>A frame's step, 1/60 s, whatever the time scale.</summary>
+		public const float unscaledDeltaTime = 1f / 60f;
+
+		public static float deltaTime
+		{
+			get { return unscaledDeltaTime * timeScale; }
+		}
 
 		public static float time { get; internal set; }
 	}
