@@ -111,6 +111,21 @@ public class GameModeAndPauseTests
 	}
 
 	[Fact]
+	public void ThePauseStopsTheScoreAndTheBlocksWhileTheMenuSlidesIn()
+	{
+		StartMode("ButtonClassic");
+		Run.Commands("press Dot\nwait 2\nrelease Dot");
+		string Game() => Run.Shown("LabelScore") + string.Join(" ", GameLevel.Blocks.Select(Run.Shown));
+		string paused = Game();
+		Run.Commands("wait 3");
+		Assert.Equal(paused, Game());
+		Assert.All(PauseButtons, button => Assert.EndsWith("slide=1.00", Run.Shown(button)));
+		string score = Run.Shown("LabelScore");
+		Run.Commands("press Dot\nwait 2");
+		Assert.NotEqual(score, Run.Shown("LabelScore"));
+	}
+
+	[Fact]
 	public void AnySignalButStopResumes()
 	{
 		StartMode("ButtonClassic");
