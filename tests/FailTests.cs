@@ -47,6 +47,17 @@ public class FailTests
 	}
 
 	[Fact]
+	public void AfterTheCrashTheDotSendsNothingMore()
+	{
+		Run.Start(("TotalDistance", 100));
+		Run.Commands("click ButtonPlay\nwait 1\nclick ButtonClassic\nwait 1\npress Dot\nwait 4\nhit Dot block1\nhit Dot block2\nrelease Dot\nwait 3");
+		Assert.Equal(100 + Run.Pref("BestScore"), Run.Pref("TotalDistance"));
+		Assert.NotNull(Run.Shown("FailMenu"));
+		Assert.Null(Run.Shown("PauseMenuGame"));
+		Assert.Single(Run.Printed, line => line.StartsWith("sound: FailSound"));
+	}
+
+	[Fact]
 	public void NoFailMusicOrSoundWhenSwitchedOff()
 	{
 		PlayRound(("Music", 0), ("SFX", 0));
