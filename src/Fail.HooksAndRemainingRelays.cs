@@ -3,8 +3,8 @@ using UnityEngine;
 
 // The Fail graph's members that the other pieces call or that its jobs need and that no piece holds: the
 // hook-up to the engine (SetParent, Awake, Start, OnEnable, OnDisable, Update, OnDestroy), the event handlers
-// and the relays that are not in Fail.4.cs and Fail.5.cs. Their wiring is inferred from the pieces' fields
-// and relays; where a wire is lost and no job needs it, the node is left unconnected.
+// and the relays that are not in Fail.Relays9To74.cs and Fail.Relays210To541.cs. Their wiring is inferred
+// from the pieces' fields and relays; where a wire is lost and no job needs it, the node is left unconnected.
 //
 // The objective for UnlockedBG n (switch 47 for 1 to 6, switch 77 for 7 to 11): sprite Meta<n> on Objective,
 // the landmark on LabelMetaNameFail, a colour on Foreground and the landmark's height in cm on
@@ -13,7 +13,8 @@ using UnityEngine;
 //   1 STONEHENGE black 670, 2 CHICHEN ITZA blue 2400, 3 CHRIST THE REDEEMER darkBlue 3000,
 //   4 COLOSSEUM purple 4800, 5 NOTRE DAME DE PARIS darkGreen 9000, 6 GREAT PYRAMID OF GIZA red 14650,
 //   7 WASHINGTON MONUMENT orange 16929, 8 EIFFEL TOWER yellow 30065, 9 EMPIRE STATE BUILDING darkRed 38100,
-//   10 PETRONAS TOWER darkGrey 45190, 11 "CONGRATULATION !" (Fail.4.cs) and the height labels hidden.
+//   10 PETRONAS TOWER darkGrey 45190, 11 "CONGRATULATION !" (Fail.Relays9To74.cs) and the height labels
+//   hidden.
 public partial class Fail : uScriptLogic
 {
 	public override void SetParent(GameObject g)
@@ -598,7 +599,7 @@ public partial class Fail : uScriptLogic
 
 	/// <summary>
 	/// Switch 77 takes UnlockedBG 7 to 12 less 6: outputs 1 to 4 are the objectives 7 to 10, output 5 the
-	/// last step (Meta11, Fail.4.cs), output 6 (UnlockedBG 12) has no objective.
+	/// last step (Meta11, Fail.Relays9To74.cs), output 6 (UnlockedBG 12) has no objective.
 	/// </summary>
 	private void Relay_Output1_77()
 	{
@@ -929,7 +930,8 @@ public partial class Fail : uScriptLogic
 
 	/// <summary>
 	/// After the last step there is no height to reach: LabelScoreMetaCM, LabelScoreMeta and
-	/// LabelScoreMetaBar (local_59, 68 and 87, which Fail.3.cs looks up for no node of the pieces) are hidden.
+	/// LabelScoreMetaBar (local_59, 68 and 87, which Fail.PropertiesAndUnityHooks.cs looks up for no node
+	/// of the pieces) are hidden.
 	/// </summary>
 	private void Relay_TurnOff_129()
 	{
