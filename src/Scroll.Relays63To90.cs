@@ -602,7 +602,8 @@ public partial class Scroll : uScriptLogic
    }
 
    /// <summary>
-   /// When the move of local_0 ends, Relay_Delay_77 starts; its completion leads to Relay_In_3.
+   /// When the move of local_0 ends, Relay_In_3 waits Delay_between_translate seconds, as Relay_In_79
+   /// does after the move of local_54.
    /// </summary>
    private void Relay_Finished_89()
    {

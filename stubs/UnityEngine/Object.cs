@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's object model (UnityEngine.Object, GameObject, Component, Behaviour,
 // MonoBehaviour, Transform, Renderer, Collider). Only the members that the game and its plug-ins call, with
-// the rules of ../shared/DESIGN.md: a destroyed object equals null, GameObject.Find sees active objects only,
-// AddComponent calls Awake and OnEnable at once on an active object, SetActive and enabled call
+// the engine's rules that the game depends on: a destroyed object equals null, GameObject.Find sees active
+// objects only, AddComponent calls Awake and OnEnable at once on an active object, SetActive and enabled call
 // OnEnable/OnDisable.
 using System;
 using System.Collections.Generic;
