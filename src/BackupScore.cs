@@ -58,7 +58,7 @@ public class BackupScore : MonoBehaviour {
 			GameCenterManager.getScore(this.leaderBoardId);
 			// Each achievement is checked only if the one before it shows exactly 100 progress, so
 			// the first incomplete one ends the restore.
-			if ((double)this.ValueAchiev1 == 100.0)
+			if (this.ValueAchiev1 == 100.0)
 			{
 				// Total is the running sum of each completed tier's distance. With the first three
 				// complete it is 670 + 2400 + 3000 = 6070, and UnlockedBG is 4.
@@ -68,55 +68,55 @@ public class BackupScore : MonoBehaviour {
 				// Both prefs are saved at every tier, so a partial chain still keeps what it
 				// reached.
 				PlayerPrefs.SetInt("TotalDistance", this.Total);
-				if ((double)this.ValueAchiev2 == 100.0)
+				if (this.ValueAchiev2 == 100.0)
 				{
 					this.Total += 2400;
 					this.ValueAchiev3 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_3_ID);
 					PlayerPrefs.SetInt("UnlockedBG", 3);
 					PlayerPrefs.SetInt("TotalDistance", this.Total);
-					if ((double)this.ValueAchiev3 == 100.0)
+					if (this.ValueAchiev3 == 100.0)
 					{
 						this.Total += 3000;
 						this.ValueAchiev4 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_4_ID);
 						PlayerPrefs.SetInt("UnlockedBG", 4);
 						PlayerPrefs.SetInt("TotalDistance", this.Total);
-						if ((double)this.ValueAchiev4 == 100.0)
+						if (this.ValueAchiev4 == 100.0)
 						{
 							this.Total += 4800;
 							this.ValueAchiev5 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_5_ID);
 							PlayerPrefs.SetInt("UnlockedBG", 5);
 							PlayerPrefs.SetInt("TotalDistance", this.Total);
-							if ((double)this.ValueAchiev5 == 100.0)
+							if (this.ValueAchiev5 == 100.0)
 							{
 								this.Total += 9000;
 								this.ValueAchiev6 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_6_ID);
 								PlayerPrefs.SetInt("UnlockedBG", 6);
 								PlayerPrefs.SetInt("TotalDistance", this.Total);
-								if ((double)this.ValueAchiev6 == 100.0)
+								if (this.ValueAchiev6 == 100.0)
 								{
 									this.Total += 14650;
 									this.ValueAchiev7 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_7_ID);
 									PlayerPrefs.SetInt("UnlockedBG", 7);
 									PlayerPrefs.SetInt("TotalDistance", this.Total);
-									if ((double)this.ValueAchiev7 == 100.0)
+									if (this.ValueAchiev7 == 100.0)
 									{
 										this.Total += 16929;
 										this.ValueAchiev8 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_8_ID);
 										PlayerPrefs.SetInt("UnlockedBG", 8);
 										PlayerPrefs.SetInt("TotalDistance", this.Total);
-										if ((double)this.ValueAchiev8 == 100.0)
+										if (this.ValueAchiev8 == 100.0)
 										{
 											this.Total += 30065;
 											this.ValueAchiev9 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_9_ID);
 											PlayerPrefs.SetInt("UnlockedBG", 9);
 											PlayerPrefs.SetInt("TotalDistance", this.Total);
-											if ((double)this.ValueAchiev9 == 100.0)
+											if (this.ValueAchiev9 == 100.0)
 											{
 												this.Total += 38100;
 												this.ValueAchiev10 = GameCenterManager.getAchievementProgress(this.ACHIEVEMENT_10_ID);
 												PlayerPrefs.SetInt("UnlockedBG", 10);
 												PlayerPrefs.SetInt("TotalDistance", this.Total);
-												if ((double)this.ValueAchiev10 == 100.0)
+												if (this.ValueAchiev10 == 100.0)
 												{
 													this.Total += 45190;
 													// With all ten complete, Total is 164804 and

@@ -350,7 +350,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private bool property_isChecked_Detox_ScriptEditor_Parameter_isChecked_10_Get_Refresh( )
    {
-      UIToggle cachedComponent_20 = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<UIToggle>();
+      UIToggle cachedComponent_20 = property_isChecked_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<UIToggle>();
       if ( null != cachedComponent_20 )
       {
          return cachedComponent_20.isChecked;
@@ -364,7 +364,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_10_Set_Refresh( )
    {
-      UIToggle cachedComponent_17 = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<UIToggle>();
+      UIToggle cachedComponent_17 = property_isChecked_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<UIToggle>();
       if ( null != cachedComponent_17 )
       {
          cachedComponent_17.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_10;
@@ -377,7 +377,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private bool property_isChecked_Detox_ScriptEditor_Parameter_isChecked_24_Get_Refresh( )
    {
-      UIToggle cachedComponent_32 = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<UIToggle>();
+      UIToggle cachedComponent_32 = property_isChecked_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<UIToggle>();
       if ( null != cachedComponent_32 )
       {
          return cachedComponent_32.isChecked;
@@ -391,7 +391,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_24_Set_Refresh( )
    {
-      UIToggle cachedComponent_45 = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<UIToggle>();
+      UIToggle cachedComponent_45 = property_isChecked_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<UIToggle>();
       if ( null != cachedComponent_45 )
       {
          cachedComponent_45.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_24;
@@ -404,7 +404,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_31_Get_Refresh( )
    {
-      UIPlaySound cachedComponent_44 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_44 = property_enabled_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_44 )
       {
          return cachedComponent_44.enabled;
@@ -418,7 +418,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_31_Set_Refresh( )
    {
-      UIPlaySound cachedComponent_51 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_51 = property_enabled_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_51 )
       {
          cachedComponent_51.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_31;
@@ -431,7 +431,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_32_Get_Refresh( )
    {
-      UIPlaySound cachedComponent_77 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_77 = property_enabled_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_77 )
       {
          return cachedComponent_77.enabled;
@@ -445,7 +445,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_32_Set_Refresh( )
    {
-      UIPlaySound cachedComponent_82 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_82 = property_enabled_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_82 )
       {
          cachedComponent_82.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_32;
@@ -458,7 +458,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_33_Get_Refresh( )
    {
-      UIPlaySound cachedComponent_84 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_84 = property_enabled_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_84 )
       {
          return cachedComponent_84.enabled;
@@ -472,7 +472,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_33_Set_Refresh( )
    {
-      UIPlaySound cachedComponent_108 = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent_108 = property_enabled_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UIPlaySound>();
       if ( null != cachedComponent_108 )
       {
          cachedComponent_108.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_33;

@@ -8,7 +8,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_34_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_34;
@@ -17,7 +17,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_35_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_35;
@@ -26,7 +26,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_36_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_36;
@@ -35,7 +35,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_154_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_154.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_154.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_154;
@@ -44,7 +44,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_155_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_155.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_155.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_155;
@@ -53,7 +53,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_156_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_156;
@@ -62,7 +62,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_157_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_157;
@@ -71,7 +71,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_158_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_158;
@@ -80,7 +80,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_159_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_159;
@@ -89,7 +89,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_160_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_160;
@@ -98,7 +98,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_161_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_161;
@@ -107,7 +107,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_162_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_162;
@@ -116,7 +116,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_163_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_163;
@@ -125,7 +125,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_164_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_164;
@@ -134,7 +134,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_165_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_165;
@@ -143,7 +143,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_166_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_166;
@@ -152,7 +152,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_167_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_167;
@@ -161,7 +161,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_168_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_168;
@@ -170,7 +170,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_169_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_169;
@@ -179,7 +179,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_170_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_170;
@@ -188,7 +188,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_171_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_171;
@@ -197,7 +197,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_173_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_173;
@@ -206,7 +206,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_174_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_174;
@@ -215,7 +215,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_175_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_175;
@@ -224,7 +224,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_189_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_189;
@@ -233,7 +233,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_570_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_570.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_570.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_570;
@@ -242,7 +242,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_571_Set_Refresh( )
    {
-      UIPlaySound cachedComponent = (UIPlaySound)property_enabled_Detox_ScriptEditor_Parameter_Instance_571.GetComponent<UIPlaySound>();
+      UIPlaySound cachedComponent = property_enabled_Detox_ScriptEditor_Parameter_Instance_571.GetComponent<UIPlaySound>();
       if ( null != cachedComponent )
       {
          cachedComponent.enabled  = property_enabled_Detox_ScriptEditor_Parameter_enabled_571;
@@ -255,7 +255,7 @@ public partial class ButtonMain : uScriptLogic
    /// </summary>
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_67_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_67;
@@ -264,7 +264,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_69_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_69;
@@ -273,7 +273,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_93_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_93;
@@ -282,7 +282,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_96_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_96;
@@ -291,7 +291,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_97_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_97;
@@ -300,7 +300,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_99_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_99;
@@ -309,7 +309,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_102_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_102;
@@ -318,7 +318,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_103_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_103;
@@ -327,7 +327,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_105_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_105;
@@ -336,7 +336,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_107_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_107;
@@ -345,7 +345,7 @@ public partial class ButtonMain : uScriptLogic
    
    private void property_isChecked_Detox_ScriptEditor_Parameter_isChecked_109_Set_Refresh( )
    {
-      UIToggle cachedComponent = (UIToggle)property_isChecked_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UIToggle>();
+      UIToggle cachedComponent = property_isChecked_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UIToggle>();
       if ( null != cachedComponent )
       {
          cachedComponent.isChecked  = property_isChecked_Detox_ScriptEditor_Parameter_isChecked_109;

@@ -342,11 +342,11 @@ public partial class Fail : uScriptLogic
         // Only slot 0 of each target array is filled by name here.
         if ( (null == logic_uScriptAct_Toggle_Target_11[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_11[ (int)0 ] = UnityEngine.GameObject.Find( @"TopBarScore" );
+            logic_uScriptAct_Toggle_Target_11[ 0 ] = UnityEngine.GameObject.Find( @"TopBarScore" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_16[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_16[ (int)0 ] = UnityEngine.GameObject.Find( @"FailMenu" );
+            logic_uScriptAct_Toggle_Target_16[ 0 ] = UnityEngine.GameObject.Find( @"FailMenu" );
         }
         if ( (null == logic_uScriptAct_GetPositionAndRotation_Target_28) || m_RegisteredForEvents == false )
         {
@@ -356,39 +356,39 @@ public partial class Fail : uScriptLogic
         {
             // 172 and 174 both target "ContainerPopUpUnlock", as 175 and 176 do "BlackUnlock", so
             // toggles on either pair act on the same object.
-            logic_uScriptAct_Toggle_Target_172[ (int)0 ] = UnityEngine.GameObject.Find( @"ContainerPopUpUnlock" );
+            logic_uScriptAct_Toggle_Target_172[ 0 ] = UnityEngine.GameObject.Find( @"ContainerPopUpUnlock" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_174[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_174[ (int)0 ] = UnityEngine.GameObject.Find( @"ContainerPopUpUnlock" );
+            logic_uScriptAct_Toggle_Target_174[ 0 ] = UnityEngine.GameObject.Find( @"ContainerPopUpUnlock" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_175[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_175[ (int)0 ] = UnityEngine.GameObject.Find( @"BlackUnlock" );
+            logic_uScriptAct_Toggle_Target_175[ 0 ] = UnityEngine.GameObject.Find( @"BlackUnlock" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_176[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_176[ (int)0 ] = UnityEngine.GameObject.Find( @"BlackUnlock" );
+            logic_uScriptAct_Toggle_Target_176[ 0 ] = UnityEngine.GameObject.Find( @"BlackUnlock" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_182[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_182[ (int)0 ] = UnityEngine.GameObject.Find( @"LabelMetaNameFail" );
+            logic_uScriptAct_Toggle_Target_182[ 0 ] = UnityEngine.GameObject.Find( @"LabelMetaNameFail" );
         }
         if ( (null == logic_uScriptAct_Toggle_Target_183[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_Toggle_Target_183[ (int)0 ] = UnityEngine.GameObject.Find( @"LabelMetaNameFail" );
+            logic_uScriptAct_Toggle_Target_183[ 0 ] = UnityEngine.GameObject.Find( @"LabelMetaNameFail" );
         }
         if ( (null == logic_uScriptAct_PlaySound_target_186[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_PlaySound_target_186[ (int)0 ] = UnityEngine.GameObject.Find( @"Main Camera" );
+            logic_uScriptAct_PlaySound_target_186[ 0 ] = UnityEngine.GameObject.Find( @"Main Camera" );
         }
         if ( (null == logic_uScriptAct_PlaySound_target_197[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_PlaySound_target_197[ (int)0 ] = UnityEngine.GameObject.Find( @"Main Camera" );
+            logic_uScriptAct_PlaySound_target_197[ 0 ] = UnityEngine.GameObject.Find( @"Main Camera" );
         }
         if ( (null == logic_uScriptAct_ToggleComponent_Target_199[ 0 ]) || m_RegisteredForEvents == false )
         {
-            logic_uScriptAct_ToggleComponent_Target_199[ (int)0 ] = UnityEngine.GameObject.Find( @"FailMenu" );
+            logic_uScriptAct_ToggleComponent_Target_199[ 0 ] = UnityEngine.GameObject.Find( @"FailMenu" );
         }
         if ( (null == logic_uScriptAct_SendSignal_objectToSignal_213) || m_RegisteredForEvents == false )
         {
@@ -425,7 +425,7 @@ public partial class Fail : uScriptLogic
                 // no component set up in the scene beforehand.
                 if ( null == scriptingEvent )
                 {
-                    scriptingEvent = (uScript_ReceiveSignal) local_3_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+                    scriptingEvent = local_3_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
                 }
                 if ( null != scriptingEvent )
                 {
@@ -466,7 +466,7 @@ public partial class Fail : uScriptLogic
                 {
                     // NGUIuScript is attached if absent so the click event exists even on a plain
                     // NGUI button.
-                    scriptingEvent = (NGUIuScript) local_36_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    scriptingEvent = local_36_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if ( null != scriptingEvent )
                 {
@@ -495,7 +495,7 @@ public partial class Fail : uScriptLogic
                 NGUIuScript scriptingEvent = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if ( null == scriptingEvent )
                 {
-                    scriptingEvent = (NGUIuScript) local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    scriptingEvent = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if ( null != scriptingEvent )
                 {
@@ -589,7 +589,7 @@ public partial class Fail : uScriptLogic
                 uScript_ReceiveSignal scriptingEvent = local_3_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
                 if ( null == scriptingEvent )
                 {
-                    scriptingEvent = (uScript_ReceiveSignal) local_3_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+                    scriptingEvent = local_3_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
                 }
                 if ( null != scriptingEvent )
                 {
@@ -617,7 +617,7 @@ public partial class Fail : uScriptLogic
                 NGUIuScript scriptingEvent = local_36_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if ( null == scriptingEvent )
                 {
-                    scriptingEvent = (NGUIuScript) local_36_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    scriptingEvent = local_36_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if ( null != scriptingEvent )
                 {
@@ -641,7 +641,7 @@ public partial class Fail : uScriptLogic
                 NGUIuScript scriptingEvent = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if ( null == scriptingEvent )
                 {
-                    scriptingEvent = (NGUIuScript) local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    scriptingEvent = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if ( null != scriptingEvent )
                 {

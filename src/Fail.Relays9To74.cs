@@ -301,7 +301,7 @@ public partial class Fail  : uScriptLogic
 	     // This check only updates the previous-reference field. The target array below is rebuilt
 	     // from the current local_34 on every call, so reassigning local_34 takes effect on the
 	     // next relay.
-	     if ( (UnityEngine.Object) this.local_34_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
+	     if ( this.local_34_UnityEngine_GameObject_previous != this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
 	    {
 	             this.local_34_UnityEngine_GameObject_previous = this.local_34_UnityEngine_GameObject;
 	    }
@@ -315,7 +315,7 @@ public partial class Fail  : uScriptLogic
 	private void Relay_TurnOff_30()
 	{
 	    List<GameObject> collectionlocal_34_UnityEngine_GameObject = new List<GameObject>();
-	     if ( (UnityEngine.Object) this.local_34_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
+	     if ( this.local_34_UnityEngine_GameObject_previous != this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
 	    {
 	             this.local_34_UnityEngine_GameObject_previous = this.local_34_UnityEngine_GameObject;
 	    }
@@ -327,7 +327,7 @@ public partial class Fail  : uScriptLogic
 	private void Relay_Toggle_30()
 	{
 	    List<GameObject> collectionlocal_34_UnityEngine_GameObject = new List<GameObject>();
-	     if ( (UnityEngine.Object) this.local_34_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
+	     if ( this.local_34_UnityEngine_GameObject_previous != this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
 	    {
 	             this.local_34_UnityEngine_GameObject_previous = this.local_34_UnityEngine_GameObject;
 	    }
@@ -361,7 +361,7 @@ public partial class Fail  : uScriptLogic
 	    List<GameObject> collectionlocal_34_UnityEngine_GameObject = new List<GameObject>();
 	     // Same one-element target rule as in Relay_TurnOn_30: the position is applied only to the
 	     // current local_34.
-	     if ( (UnityEngine.Object) this.local_34_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
+	     if ( this.local_34_UnityEngine_GameObject_previous != this.local_34_UnityEngine_GameObject || !m_RegisteredForEvents )
 	    {
 	             this.local_34_UnityEngine_GameObject_previous = this.local_34_UnityEngine_GameObject;
 	    }

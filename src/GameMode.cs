@@ -337,42 +337,42 @@ public class GameMode : uScriptLogic
       
       if (null == property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_20 || !m_RegisteredForEvents)
       {
-         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_20 = (GameObject)GameObject.Find("Main Camera");
+         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_20 = GameObject.Find("Main Camera");
       } //fin
       
       if (null == property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_21 || !m_RegisteredForEvents)
       {
-         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_21 = (GameObject)GameObject.Find("Main Camera");
+         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_21 = GameObject.Find("Main Camera");
       } //fin
       
       if (null == property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_24 || !m_RegisteredForEvents)
       {
-         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_24 = (GameObject)GameObject.Find("Main Camera");
+         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_24 = GameObject.Find("Main Camera");
       } //fin
       
       if (null == property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_31 || !m_RegisteredForEvents)
       {
-         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_31 = (GameObject)GameObject.Find("Main Camera");
+         property_Speed_Translate_Detox_ScriptEditor_Parameter_Instance_31 = GameObject.Find("Main Camera");
       } //fin
       
       if (null == logic_uScriptAct_SetGameObjectRotation_Target_18[0] || !m_RegisteredForEvents)
       {
-         logic_uScriptAct_SetGameObjectRotation_Target_18[0] = (GameObject)GameObject.Find("Main Camera");
+         logic_uScriptAct_SetGameObjectRotation_Target_18[0] = GameObject.Find("Main Camera");
       } //fin
       
       if (null == logic_uScriptAct_Rotate_Target_37[0] || !m_RegisteredForEvents)
       {
-         logic_uScriptAct_Rotate_Target_37[0] = (GameObject)GameObject.Find("Main Camera");
+         logic_uScriptAct_Rotate_Target_37[0] = GameObject.Find("Main Camera");
       } //fin
       
       if (null == logic_uScriptAct_Toggle_Target_43[0] || !m_RegisteredForEvents)
       {
-         logic_uScriptAct_Toggle_Target_43[0] = (GameObject)GameObject.Find("SpriteBarL");
+         logic_uScriptAct_Toggle_Target_43[0] = GameObject.Find("SpriteBarL");
       } //fin
       
       if (null == logic_uScriptAct_Toggle_Target_43[1] || !m_RegisteredForEvents)
       {
-         logic_uScriptAct_Toggle_Target_43[1] = (GameObject)GameObject.Find("SpriteBarR");
+         logic_uScriptAct_Toggle_Target_43[1] = GameObject.Find("SpriteBarR");
       } //fin
       
    }
@@ -391,7 +391,7 @@ public class GameMode : uScriptLogic
    {
       if (null == event_UnityEngine_GameObject_Instance_16 || !m_RegisteredForEvents)
       {
-         event_UnityEngine_GameObject_Instance_16 = (GameObject)GameObject.Find("Main Camera");
+         event_UnityEngine_GameObject_Instance_16 = GameObject.Find("Main Camera");
          if (null != event_UnityEngine_GameObject_Instance_16) {
             uScript_Global component = (uScript_Global) event_UnityEngine_GameObject_Instance_16.GetComponent(typeof(uScript_Global));
             // Adds uScript_Global when it is missing so the start event exists. Without it,
@@ -615,7 +615,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_MultiplyFloat_A_0 = fSetTempVar.ToArray();
       }
       logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_0.In(logic_uScriptAct_MultiplyFloat_A_0, logic_uScriptAct_MultiplyFloat_B_0, out logic_uScriptAct_MultiplyFloat_FloatResult_0, out logic_uScriptAct_MultiplyFloat_IntResult_0);
-      local_17_System_Single = (float) logic_uScriptAct_MultiplyFloat_FloatResult_0;
+      local_17_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_0;
       bool fOut = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_0.Out;
       if ( fOut == true )
          Relay_In_8();
@@ -633,7 +633,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_MultiplyFloat_A_3 = fSetTempVar.ToArray();
       }
       logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_3.In(logic_uScriptAct_MultiplyFloat_A_3, logic_uScriptAct_MultiplyFloat_B_3, out logic_uScriptAct_MultiplyFloat_FloatResult_3, out logic_uScriptAct_MultiplyFloat_IntResult_3);
-      local_2_System_Single = (float) logic_uScriptAct_MultiplyFloat_FloatResult_3;
+      local_2_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_3;
       bool fOut = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_3.Out;
       if ( fOut == true )
          Relay_In_7();
@@ -671,7 +671,7 @@ public class GameMode : uScriptLogic
    void Relay_In_5()
    {
       {
-         logic_uScriptCon_ManualSwitch_CurrentOutput_5 = (int) local_4_System_Int32;
+         logic_uScriptCon_ManualSwitch_CurrentOutput_5 = local_4_System_Int32;
       }
       logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_5.In(logic_uScriptCon_ManualSwitch_CurrentOutput_5);
    }
@@ -685,7 +685,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_GetComponentsVector3_InputVector3_6 = property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_20_Get_Refresh();
       }
       logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_6.In(logic_uScriptAct_GetComponentsVector3_InputVector3_6, out logic_uScriptAct_GetComponentsVector3_X_6, out logic_uScriptAct_GetComponentsVector3_Y_6, out logic_uScriptAct_GetComponentsVector3_Z_6);
-      local_9_System_Single = (float) logic_uScriptAct_GetComponentsVector3_Y_6;
+      local_9_System_Single = logic_uScriptAct_GetComponentsVector3_Y_6;
       bool fOut = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_6.Out;
       if ( fOut == true )
          Relay_In_3();
@@ -694,7 +694,7 @@ public class GameMode : uScriptLogic
    void Relay_In_7()
    {
       {
-         logic_uScriptAct_SetComponentsVector3_Y_7 = (float) local_2_System_Single;
+         logic_uScriptAct_SetComponentsVector3_Y_7 = local_2_System_Single;
       }
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_7.In(logic_uScriptAct_SetComponentsVector3_X_7, logic_uScriptAct_SetComponentsVector3_Y_7, logic_uScriptAct_SetComponentsVector3_Z_7, out logic_uScriptAct_SetComponentsVector3_OutputVector3_7);
       property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_20 = logic_uScriptAct_SetComponentsVector3_OutputVector3_7;
@@ -704,7 +704,7 @@ public class GameMode : uScriptLogic
    void Relay_In_8()
    {
       {
-         logic_uScriptAct_SetComponentsVector3_Y_8 = (float) local_17_System_Single;
+         logic_uScriptAct_SetComponentsVector3_Y_8 = local_17_System_Single;
       }
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_8.In(logic_uScriptAct_SetComponentsVector3_X_8, logic_uScriptAct_SetComponentsVector3_Y_8, logic_uScriptAct_SetComponentsVector3_Z_8, out logic_uScriptAct_SetComponentsVector3_OutputVector3_8);
       property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_21 = logic_uScriptAct_SetComponentsVector3_OutputVector3_8;
@@ -720,7 +720,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_GetComponentsVector3_InputVector3_10 = property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_21_Get_Refresh();
       }
       logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_10.In(logic_uScriptAct_GetComponentsVector3_InputVector3_10, out logic_uScriptAct_GetComponentsVector3_X_10, out logic_uScriptAct_GetComponentsVector3_Y_10, out logic_uScriptAct_GetComponentsVector3_Z_10);
-      local_11_System_Single = (float) logic_uScriptAct_GetComponentsVector3_Y_10;
+      local_11_System_Single = logic_uScriptAct_GetComponentsVector3_Y_10;
       bool fOut = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_10.Out;
       if ( fOut == true )
          Relay_In_0();
@@ -756,7 +756,7 @@ public class GameMode : uScriptLogic
    void Relay_In_12()
    {
       {
-         logic_uScriptCon_ManualSwitch_CurrentOutput_12 = (int) local_1_System_Int32;
+         logic_uScriptCon_ManualSwitch_CurrentOutput_12 = local_1_System_Int32;
       }
       logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_12.In(logic_uScriptCon_ManualSwitch_CurrentOutput_12);
    }
@@ -764,10 +764,10 @@ public class GameMode : uScriptLogic
    void Relay_In_13()
    {
       {
-         logic_uScriptAct_SubtractInt_A_13 = (int) local_4_System_Int32;
+         logic_uScriptAct_SubtractInt_A_13 = local_4_System_Int32;
       }
       logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_13.In(logic_uScriptAct_SubtractInt_A_13, logic_uScriptAct_SubtractInt_B_13, out logic_uScriptAct_SubtractInt_IntResult_13, out logic_uScriptAct_SubtractInt_FloatResult_13);
-      local_1_System_Int32 = (int) logic_uScriptAct_SubtractInt_IntResult_13;
+      local_1_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_13;
       bool fOut = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_13.Out;
       if ( fOut == true )
          Relay_In_12();
@@ -776,7 +776,7 @@ public class GameMode : uScriptLogic
    void Relay_In_14()
    {
       logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_14, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_14, out logic_uScriptAct_GetPreferenceKeyInt_Value_14);
-      local_4_System_Int32 = (int) logic_uScriptAct_GetPreferenceKeyInt_Value_14;
+      local_4_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_14;
       bool fOut = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14.Out;
       if ( fOut == true )
          Relay_In_15();
@@ -791,8 +791,8 @@ public class GameMode : uScriptLogic
    void Relay_In_15()
    {
       {
-         logic_uScriptCon_CompareInt_A_15 = (int) local_4_System_Int32;
-         logic_uScriptCon_CompareInt_B_15 = (int) local_19_System_Int32;
+         logic_uScriptCon_CompareInt_A_15 = local_4_System_Int32;
+         logic_uScriptCon_CompareInt_B_15 = local_19_System_Int32;
       }
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_15.In(logic_uScriptCon_CompareInt_A_15, logic_uScriptCon_CompareInt_B_15);
       bool fGreaterThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_15.GreaterThan;
@@ -836,7 +836,7 @@ public class GameMode : uScriptLogic
    void Relay_In_23()
    {
       {
-         logic_uScriptAct_SetComponentsVector3_Y_23 = (float) local_27_System_Single;
+         logic_uScriptAct_SetComponentsVector3_Y_23 = local_27_System_Single;
       }
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_23.In(logic_uScriptAct_SetComponentsVector3_X_23, logic_uScriptAct_SetComponentsVector3_Y_23, logic_uScriptAct_SetComponentsVector3_Z_23, out logic_uScriptAct_SetComponentsVector3_OutputVector3_23);
       property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_24 = logic_uScriptAct_SetComponentsVector3_OutputVector3_23;
@@ -854,7 +854,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_MultiplyFloat_A_25 = fSetTempVar.ToArray();
       }
       logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_25.In(logic_uScriptAct_MultiplyFloat_A_25, logic_uScriptAct_MultiplyFloat_B_25, out logic_uScriptAct_MultiplyFloat_FloatResult_25, out logic_uScriptAct_MultiplyFloat_IntResult_25);
-      local_27_System_Single = (float) logic_uScriptAct_MultiplyFloat_FloatResult_25;
+      local_27_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_25;
       bool fOut = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_25.Out;
       if ( fOut == true )
          Relay_In_23();
@@ -869,7 +869,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_GetComponentsVector3_InputVector3_26 = property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_24_Get_Refresh();
       }
       logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_26.In(logic_uScriptAct_GetComponentsVector3_InputVector3_26, out logic_uScriptAct_GetComponentsVector3_X_26, out logic_uScriptAct_GetComponentsVector3_Y_26, out logic_uScriptAct_GetComponentsVector3_Z_26);
-      local_22_System_Single = (float) logic_uScriptAct_GetComponentsVector3_Y_26;
+      local_22_System_Single = logic_uScriptAct_GetComponentsVector3_Y_26;
       bool fOut = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_26.Out;
       if ( fOut == true )
          Relay_In_25();
@@ -919,7 +919,7 @@ public class GameMode : uScriptLogic
          logic_uScriptAct_GetComponentsVector3_InputVector3_29 = property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_31_Get_Refresh();
       }
       logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_29.In(logic_uScriptAct_GetComponentsVector3_InputVector3_29, out logic_uScriptAct_GetComponentsVector3_X_29, out logic_uScriptAct_GetComponentsVector3_Y_29, out logic_uScriptAct_GetComponentsVector3_Z_29);
-      local_33_System_Single = (float) logic_uScriptAct_GetComponentsVector3_Y_29;
+      local_33_System_Single = logic_uScriptAct_GetComponentsVector3_Y_29;
       bool fOut = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_29.Out;
       if ( fOut == true )
          Relay_In_35();
@@ -928,7 +928,7 @@ public class GameMode : uScriptLogic
    void Relay_In_32()
    {
       {
-         logic_uScriptAct_SetComponentsVector3_Y_32 = (float) local_30_System_Single;
+         logic_uScriptAct_SetComponentsVector3_Y_32 = local_30_System_Single;
       }
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_32.In(logic_uScriptAct_SetComponentsVector3_X_32, logic_uScriptAct_SetComponentsVector3_Y_32, logic_uScriptAct_SetComponentsVector3_Z_32, out logic_uScriptAct_SetComponentsVector3_OutputVector3_32);
       property_Speed_Translate_Detox_ScriptEditor_Parameter_Speed_Translate_31 = logic_uScriptAct_SetComponentsVector3_OutputVector3_32;
@@ -971,10 +971,10 @@ public class GameMode : uScriptLogic
    void Relay_In_35()
    {
       {
-         logic_uScriptAct_DivideFloat_A_35 = (float) local_33_System_Single;
+         logic_uScriptAct_DivideFloat_A_35 = local_33_System_Single;
       }
       logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_35.In(logic_uScriptAct_DivideFloat_A_35, logic_uScriptAct_DivideFloat_B_35, out logic_uScriptAct_DivideFloat_FloatResult_35, out logic_uScriptAct_DivideFloat_IntResult_35);
-      local_30_System_Single = (float) logic_uScriptAct_DivideFloat_FloatResult_35;
+      local_30_System_Single = logic_uScriptAct_DivideFloat_FloatResult_35;
       bool fOut = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_35.Out;
       if ( fOut == true )
          Relay_In_32();
@@ -1013,7 +1013,7 @@ public class GameMode : uScriptLogic
    void Relay_In_37()
    {
       {
-         logic_uScriptAct_Rotate_Degrees_37 = (float) local_39_System_Single;
+         logic_uScriptAct_Rotate_Degrees_37 = local_39_System_Single;
       }
       logic_uScriptAct_Rotate_uScriptAct_Rotate_37.In(logic_uScriptAct_Rotate_Target_37, logic_uScriptAct_Rotate_Degrees_37, logic_uScriptAct_Rotate_Axis_37, logic_uScriptAct_Rotate_Seconds_37, logic_uScriptAct_Rotate_Loop_37);
       bool fOut = logic_uScriptAct_Rotate_uScriptAct_Rotate_37.Out;
@@ -1028,7 +1028,7 @@ public class GameMode : uScriptLogic
    void Relay_In_38()
    {
       logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_38.In(logic_uScriptAct_SetRandomFloat_Min_38, logic_uScriptAct_SetRandomFloat_Max_38, out logic_uScriptAct_SetRandomFloat_TargetFloat_38);
-      local_39_System_Single = (float) logic_uScriptAct_SetRandomFloat_TargetFloat_38;
+      local_39_System_Single = logic_uScriptAct_SetRandomFloat_TargetFloat_38;
       bool fOut = logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_38.Out;
       if ( fOut == true )
          Relay_In_37();
@@ -1064,7 +1064,7 @@ public class GameMode : uScriptLogic
    void Relay_In_41()
    {
       logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_41.In(logic_uScriptAct_SetRandomInt_Min_41, logic_uScriptAct_SetRandomInt_Max_41, out logic_uScriptAct_SetRandomInt_TargetInt_41);
-      local_4_System_Int32 = (int) logic_uScriptAct_SetRandomInt_TargetInt_41;
+      local_4_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_41;
       bool fOut = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_41.Out;
       if ( fOut == true )
          Relay_In_15();
@@ -1076,7 +1076,7 @@ public class GameMode : uScriptLogic
    void Relay_In_42()
    {
       {
-         logic_uScriptAct_SetPreferenceKeyInt_Value_42 = (int) local_4_System_Int32;
+         logic_uScriptAct_SetPreferenceKeyInt_Value_42 = local_4_System_Int32;
       }
       logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_42.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_42, logic_uScriptAct_SetPreferenceKeyInt_Value_42);
    }

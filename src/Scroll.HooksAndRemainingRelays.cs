@@ -20,111 +20,111 @@ public partial class Scroll : uScriptLogic
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 0 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)0 ] = GameObject.Find( "Decor1" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 0 ] = GameObject.Find( "Decor1" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 1 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)1 ] = GameObject.Find( "Decor2" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 1 ] = GameObject.Find( "Decor2" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 2 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)2 ] = GameObject.Find( "Decor3" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 2 ] = GameObject.Find( "Decor3" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 3 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)3 ] = GameObject.Find( "Decor4" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 3 ] = GameObject.Find( "Decor4" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 4 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)4 ] = GameObject.Find( "Decor5" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 4 ] = GameObject.Find( "Decor5" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 5 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)5 ] = GameObject.Find( "Decor6" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 5 ] = GameObject.Find( "Decor6" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 6 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)6 ] = GameObject.Find( "Decor7" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 6 ] = GameObject.Find( "Decor7" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 7 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)7 ] = GameObject.Find( "Decor8" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 7 ] = GameObject.Find( "Decor8" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 8 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)8 ] = GameObject.Find( "Decor9" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 8 ] = GameObject.Find( "Decor9" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 9 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)9 ] = GameObject.Find( "Decor10" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 9 ] = GameObject.Find( "Decor10" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 10 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)10 ] = GameObject.Find( "Decor11" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 10 ] = GameObject.Find( "Decor11" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 11 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ (int)11 ] = GameObject.Find( "Decor12" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_153[ 11 ] = GameObject.Find( "Decor12" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 0 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)0 ] = GameObject.Find( "Decor1" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 0 ] = GameObject.Find( "Decor1" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 1 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)1 ] = GameObject.Find( "Decor2" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 1 ] = GameObject.Find( "Decor2" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 2 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)2 ] = GameObject.Find( "Decor3" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 2 ] = GameObject.Find( "Decor3" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 3 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)3 ] = GameObject.Find( "Decor4" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 3 ] = GameObject.Find( "Decor4" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 4 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)4 ] = GameObject.Find( "Decor5" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 4 ] = GameObject.Find( "Decor5" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 5 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)5 ] = GameObject.Find( "Decor6" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 5 ] = GameObject.Find( "Decor6" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 6 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)6 ] = GameObject.Find( "Decor7" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 6 ] = GameObject.Find( "Decor7" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 7 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)7 ] = GameObject.Find( "Decor8" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 7 ] = GameObject.Find( "Decor8" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 8 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)8 ] = GameObject.Find( "Decor9" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 8 ] = GameObject.Find( "Decor9" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 9 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)9 ] = GameObject.Find( "Decor10" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 9 ] = GameObject.Find( "Decor10" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 10 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)10 ] = GameObject.Find( "Decor11" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 10 ] = GameObject.Find( "Decor11" );
       }
       if ( null == logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 11 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ (int)11 ] = GameObject.Find( "Decor12" );
+         logic_uScriptAct_ForEachListGameObjectAuto_GameObjectList_179[ 11 ] = GameObject.Find( "Decor12" );
       }
       if ( null == logic_uScriptAct_Toggle_Target_163[ 0 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_Toggle_Target_163[ (int)0 ] = GameObject.Find( "LabelRecord" );
+         logic_uScriptAct_Toggle_Target_163[ 0 ] = GameObject.Find( "LabelRecord" );
       }
       if ( null == logic_uScriptAct_Toggle_Target_167[ 0 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_Toggle_Target_167[ (int)0 ] = GameObject.Find( "LabelRecord" );
+         logic_uScriptAct_Toggle_Target_167[ 0 ] = GameObject.Find( "LabelRecord" );
       }
       if ( null == logic_uScriptAct_PlaySound_target_168[ 0 ] || !m_RegisteredForEvents )
       {
-         logic_uScriptAct_PlaySound_target_168[ (int)0 ] = GameObject.Find( "Main Camera" );
+         logic_uScriptAct_PlaySound_target_168[ 0 ] = GameObject.Find( "Main Camera" );
       }
       if ( null == local_2_UnityEngine_GameObject || !m_RegisteredForEvents )
       {

@@ -50,12 +50,12 @@ public partial class Scroll : uScriptLogic
 			{
 			local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
 			}
-		logic_uScriptCon_CompareGameObjects_A_31 = (UnityEngine.GameObject)local_28_UnityEngine_GameObject;
+		logic_uScriptCon_CompareGameObjects_A_31 = local_28_UnityEngine_GameObject;
 		if( local_32_UnityEngine_GameObject_previous != local_32_UnityEngine_GameObject || m_RegisteredForEvents == false )
 			{
 			local_32_UnityEngine_GameObject_previous = local_32_UnityEngine_GameObject;
 			}
-		logic_uScriptCon_CompareGameObjects_B_31 = (UnityEngine.GameObject)local_32_UnityEngine_GameObject;
+		logic_uScriptCon_CompareGameObjects_B_31 = local_32_UnityEngine_GameObject;
 		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.In(logic_uScriptCon_CompareGameObjects_A_31, logic_uScriptCon_CompareGameObjects_B_31, logic_uScriptCon_CompareGameObjects_CompareByTag_31, logic_uScriptCon_CompareGameObjects_CompareByName_31, logic_uScriptCon_CompareGameObjects_ReportNull_31);
 		bool Same = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Same;
 		bool Different = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Different;
@@ -178,9 +178,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 			{
 			local_0_UnityEngine_GameObject_previous = local_0_UnityEngine_GameObject;
 			}
-		logic_uScriptAct_GetPositionAndRotation_Target_34 = (UnityEngine.GameObject)local_0_UnityEngine_GameObject;
+		logic_uScriptAct_GetPositionAndRotation_Target_34 = local_0_UnityEngine_GameObject;
 		logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_34.In(logic_uScriptAct_GetPositionAndRotation_Target_34, logic_uScriptAct_GetPositionAndRotation_GetLocal_34, out logic_uScriptAct_GetPositionAndRotation_Position_34, out logic_uScriptAct_GetPositionAndRotation_Rotation_34, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_34, out logic_uScriptAct_GetPositionAndRotation_Forward_34, out logic_uScriptAct_GetPositionAndRotation_Up_34, out logic_uScriptAct_GetPositionAndRotation_Right_34);
-		local_36_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetPositionAndRotation_Position_34;
+		local_36_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_34;
 		bool Out = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_34.Out;
 		if ( Out == true )
 			{
@@ -194,9 +194,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	/// </summary>
 	void Relay_In_35()
 	{
-		logic_uScriptAct_GetComponentsVector3_InputVector3_35 = (UnityEngine.Vector3)local_36_UnityEngine_Vector3;
+		logic_uScriptAct_GetComponentsVector3_InputVector3_35 = local_36_UnityEngine_Vector3;
 		logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_35.In(logic_uScriptAct_GetComponentsVector3_InputVector3_35, out logic_uScriptAct_GetComponentsVector3_X_35, out logic_uScriptAct_GetComponentsVector3_Y_35, out logic_uScriptAct_GetComponentsVector3_Z_35);
-		local_38_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_35;
+		local_38_System_Single = logic_uScriptAct_GetComponentsVector3_Y_35;
 		bool Out = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_35.Out;
 		if ( Out == true )
 			{
@@ -209,12 +209,12 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	{
 {
 	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add ((System.Single)local_38_System_Single);
+	LocalMe.Add (local_38_System_Single);
 	logic_uScriptAct_AddFloat_A_37 = LocalMe.ToArray();
 }
 {
 	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add ((Single)Distance_btw_blocks);
+	LocalMe.Add (Distance_btw_blocks);
 	logic_uScriptAct_AddFloat_B_37 = LocalMe.ToArray();
 }
 		// Each input is a one-element array, so the result is height plus spacing. A Y of 4.0 with
@@ -231,12 +231,12 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 
 	void Relay_In_40()
 	{
-		logic_uScriptAct_SetComponentsVector3_Y_40 = (System.Single)local_41_System_Single;
+		logic_uScriptAct_SetComponentsVector3_Y_40 = local_41_System_Single;
 		// Only Y comes from the computed height. X and Z are the node's stored X_40 and Z_40
 		// fields, not the X and Z read in Relay_In_35, so the new vector takes those stored values
 		// on the other two axes.
 		logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_40.In(logic_uScriptAct_SetComponentsVector3_X_40, logic_uScriptAct_SetComponentsVector3_Y_40, logic_uScriptAct_SetComponentsVector3_Z_40, out logic_uScriptAct_SetComponentsVector3_OutputVector3_40);
-		local_42_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_SetComponentsVector3_OutputVector3_40;
+		local_42_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_40;
 		bool Out = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_40.Out;
 		if ( Out == true )
 			{
@@ -250,9 +250,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	/// </summary>
 	void Relay_In_44()
 	{
-		logic_uScriptAct_GetComponentsVector3_InputVector3_44 = (UnityEngine.Vector3)local_43_UnityEngine_Vector3;
+		logic_uScriptAct_GetComponentsVector3_InputVector3_44 = local_43_UnityEngine_Vector3;
 		logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_44.In(logic_uScriptAct_GetComponentsVector3_InputVector3_44, out logic_uScriptAct_GetComponentsVector3_X_44, out logic_uScriptAct_GetComponentsVector3_Y_44, out logic_uScriptAct_GetComponentsVector3_Z_44);
-		local_48_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_44;
+		local_48_System_Single = logic_uScriptAct_GetComponentsVector3_Y_44;
 		bool Out = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_44.Out;
 		if ( Out == true )
 			{
@@ -271,9 +271,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 			{
 			local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 			}
-		logic_uScriptAct_GetPositionAndRotation_Target_46 = (UnityEngine.GameObject)local_54_UnityEngine_GameObject;
+		logic_uScriptAct_GetPositionAndRotation_Target_46 = local_54_UnityEngine_GameObject;
 		logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_46.In(logic_uScriptAct_GetPositionAndRotation_Target_46, logic_uScriptAct_GetPositionAndRotation_GetLocal_46, out logic_uScriptAct_GetPositionAndRotation_Position_46, out logic_uScriptAct_GetPositionAndRotation_Rotation_46, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_46, out logic_uScriptAct_GetPositionAndRotation_Forward_46, out logic_uScriptAct_GetPositionAndRotation_Up_46, out logic_uScriptAct_GetPositionAndRotation_Right_46);
-		local_43_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetPositionAndRotation_Position_46;
+		local_43_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_46;
 		bool Out = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_46.Out;
 		if ( Out == true )
 			{
@@ -284,11 +284,11 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 
 	void Relay_In_47()
 	{
-		logic_uScriptAct_SetComponentsVector3_Y_47 = (System.Single)local_45_System_Single;
+		logic_uScriptAct_SetComponentsVector3_Y_47 = local_45_System_Single;
 		// As in Relay_In_40, X and Z come from the stored X_47 and Z_47 fields, and only Y carries
 		// the raised height.
 		logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_47.In(logic_uScriptAct_SetComponentsVector3_X_47, logic_uScriptAct_SetComponentsVector3_Y_47, logic_uScriptAct_SetComponentsVector3_Z_47, out logic_uScriptAct_SetComponentsVector3_OutputVector3_47);
-		local_50_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_SetComponentsVector3_OutputVector3_47;
+		local_50_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_47;
 		bool Out = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_47.Out;
 		if ( Out == true )
 			{
@@ -305,12 +305,12 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	{
 {
 	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add ((System.Single)local_48_System_Single);
+	LocalMe.Add (local_48_System_Single);
 	logic_uScriptAct_AddFloat_A_49 = LocalMe.ToArray();
 }
 {
 	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add ((Single)Distance_btw_blocks);
+	LocalMe.Add (Distance_btw_blocks);
 	logic_uScriptAct_AddFloat_B_49 = LocalMe.ToArray();
 }
 		logic_uScriptAct_AddFloat_uScriptAct_AddFloat_49.In( logic_uScriptAct_AddFloat_A_49, logic_uScriptAct_AddFloat_B_49, out logic_uScriptAct_AddFloat_FloatResult_49, out logic_uScriptAct_AddFloat_IntResult_49 );
@@ -329,9 +329,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	/// </summary>
 	void Relay_In_51()
 	{
-		logic_uScriptAct_GetComponentsVector3_InputVector3_51 = (UnityEngine.Vector3)local_58_UnityEngine_Vector3;
+		logic_uScriptAct_GetComponentsVector3_InputVector3_51 = local_58_UnityEngine_Vector3;
 		logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_51.In(logic_uScriptAct_GetComponentsVector3_InputVector3_51, out logic_uScriptAct_GetComponentsVector3_X_51, out logic_uScriptAct_GetComponentsVector3_Y_51, out logic_uScriptAct_GetComponentsVector3_Z_51);
-		local_71_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_51;
+		local_71_System_Single = logic_uScriptAct_GetComponentsVector3_Y_51;
 		bool Out = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_51.Out;
 		if ( Out == true )
 			{
@@ -350,9 +350,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 			{
 			local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 			}
-		logic_uScriptAct_GetPositionAndRotation_Target_52 = (UnityEngine.GameObject)local_54_UnityEngine_GameObject;
+		logic_uScriptAct_GetPositionAndRotation_Target_52 = local_54_UnityEngine_GameObject;
 		logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_52.In(logic_uScriptAct_GetPositionAndRotation_Target_52, logic_uScriptAct_GetPositionAndRotation_GetLocal_52, out logic_uScriptAct_GetPositionAndRotation_Position_52, out logic_uScriptAct_GetPositionAndRotation_Rotation_52, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_52, out logic_uScriptAct_GetPositionAndRotation_Forward_52, out logic_uScriptAct_GetPositionAndRotation_Up_52, out logic_uScriptAct_GetPositionAndRotation_Right_52);
-		local_58_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetPositionAndRotation_Position_52;
+		local_58_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_52;
 		bool Out = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_52.Out;
 		if ( Out == true )
 			{
@@ -376,7 +376,7 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	LocalMe.Add (local_54_UnityEngine_GameObject);
 	logic_uScriptAct_SetGameObjectPosition_Target_55 = LocalMe.ToArray();
 }
-		logic_uScriptAct_SetGameObjectPosition_Position_55 = (UnityEngine.Vector3)local_72_UnityEngine_Vector3;
+		logic_uScriptAct_SetGameObjectPosition_Position_55 = local_72_UnityEngine_Vector3;
 		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_55.In(logic_uScriptAct_SetGameObjectPosition_Target_55, logic_uScriptAct_SetGameObjectPosition_Position_55, logic_uScriptAct_SetGameObjectPosition_AsOffset_55, logic_uScriptAct_SetGameObjectPosition_AsLocal_55);
 		bool Out = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_55.Out;
 		if ( Out == true )
@@ -483,7 +483,7 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	LocalMe.Add (local_54_UnityEngine_GameObject);
 	logic_uScriptAct_SetGameObjectPosition_Target_57 = LocalMe.ToArray();
 }
-		logic_uScriptAct_SetGameObjectPosition_Position_57 = (UnityEngine.Vector3)local_66_UnityEngine_Vector3;
+		logic_uScriptAct_SetGameObjectPosition_Position_57 = local_66_UnityEngine_Vector3;
 		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_57.In(logic_uScriptAct_SetGameObjectPosition_Target_57, logic_uScriptAct_SetGameObjectPosition_Position_57, logic_uScriptAct_SetGameObjectPosition_AsOffset_57, logic_uScriptAct_SetGameObjectPosition_AsLocal_57);
 		bool Out = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_57.Out;
 		if ( Out == true )
@@ -500,9 +500,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	/// </summary>
 	void Relay_In_59()
 	{
-		logic_uScriptAct_GetComponentsVector3_InputVector3_59 = (UnityEngine.Vector3)local_53_UnityEngine_Vector3;
+		logic_uScriptAct_GetComponentsVector3_InputVector3_59 = local_53_UnityEngine_Vector3;
 		logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_59.In(logic_uScriptAct_GetComponentsVector3_InputVector3_59, out logic_uScriptAct_GetComponentsVector3_X_59, out logic_uScriptAct_GetComponentsVector3_Y_59, out logic_uScriptAct_GetComponentsVector3_Z_59);
-		local_67_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_59;
+		local_67_System_Single = logic_uScriptAct_GetComponentsVector3_Y_59;
 		bool Out = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_59.Out;
 		if ( Out == true )
 			{

@@ -162,7 +162,7 @@ public partial class Scroll : uScriptLogic
     {
         List<object> local103uScriptAct_CreateArrayInput_object = new List<System.Object>();
         // Score is boxed to object because the concatenate action takes object arrays.
-        local103uScriptAct_CreateArrayInput_object.Add(((object)this.Score));
+        local103uScriptAct_CreateArrayInput_object.Add(this.Score);
         this.logic_uScriptAct_Concatenate_A_103 = local103uScriptAct_CreateArrayInput_object.ToArray();
         List<System.Object> local104uScriptAct_CreateArrayInputSystem_String = new List<System.Object>();
         local104uScriptAct_CreateArrayInputSystem_String.Add(this.local_104_System_String);
