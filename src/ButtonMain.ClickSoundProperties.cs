@@ -8,12 +8,12 @@ public partial class ButtonMain : uScriptLogic
     /// </summary>
     void property_enabled_Detox_ScriptEditor_Parameter_enabled_572_Set_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_572.GetComponent<UIPlaySound>();
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_572.GetComponent<UIPlaySound>();
         // Unity's overloaded null check also treats a destroyed component as missing, so a sound
         // removed at runtime is skipped rather than throwing.
-        if(null != property_Refresh)
+        if(null != cachedComponent)
         {
-            property_Refresh.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_572;
+            cachedComponent.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_572;
         }
     }
     /// <summary>
@@ -22,10 +22,10 @@ public partial class ButtonMain : uScriptLogic
     /// </summary>
     bool property_enabled_Detox_ScriptEditor_Parameter_enabled_573_Get_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            return property_Refresh.enabled;
+            return cachedComponent.enabled;
         }
         // A button without UIPlaySound reports off, which means setting true and reading back can
         // still give false.
@@ -37,61 +37,61 @@ public partial class ButtonMain : uScriptLogic
     /// </summary>
     void property_enabled_Detox_ScriptEditor_Parameter_enabled_573_Set_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            property_Refresh.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_573;
+            cachedComponent.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_573;
         }
     }
     bool property_enabled_Detox_ScriptEditor_Parameter_enabled_574_Get_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_574.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_574.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            return property_Refresh.enabled;
+            return cachedComponent.enabled;
         }
         return false;
     }
     void property_enabled_Detox_ScriptEditor_Parameter_enabled_574_Set_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_574.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_574.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            property_Refresh.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_574;
+            cachedComponent.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_574;
         }
     }
     bool property_enabled_Detox_ScriptEditor_Parameter_enabled_575_Get_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_575.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_575.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            return property_Refresh.enabled;
+            return cachedComponent.enabled;
         }
         return false;
     }
     void property_enabled_Detox_ScriptEditor_Parameter_enabled_575_Set_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_575.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_575.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            property_Refresh.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_575;
+            cachedComponent.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_575;
         }
     }
     bool property_enabled_Detox_ScriptEditor_Parameter_enabled_576_Get_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            return property_Refresh.enabled;
+            return cachedComponent.enabled;
         }
         return false;
     }
     void property_enabled_Detox_ScriptEditor_Parameter_enabled_576_Set_Refresh()
     {
-        UIPlaySound property_Refresh = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<UIPlaySound>();
-        if(null != property_Refresh)
+        UIPlaySound cachedComponent = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<UIPlaySound>();
+        if(null != cachedComponent)
         {
-            property_Refresh.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_576;
+            cachedComponent.enabled=this.property_enabled_Detox_ScriptEditor_Parameter_enabled_576;
         }
     }
 }

@@ -15,11 +15,11 @@ public partial class Scroll : uScriptLogic
 	void Relay_AtIndex_30()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	// Block_List is copied into a fresh array on every call, so the node only sees the list as it
 	// stood at this point.
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_AccessListGameObject_GameObjectList_30 = LocalMe.ToArray();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_AccessListGameObject_GameObjectList_30 = arrayInput.ToArray();
 }
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_30.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_30, logic_uScriptAct_AccessListGameObject_Index_30, out logic_uScriptAct_AccessListGameObject_GameObj_30 );
 		local_28_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_30;
@@ -81,18 +81,18 @@ public partial class Scroll : uScriptLogic
 	void Relay_AddToList_33()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_28_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_33 = LocalMe.ToArray();
+	arrayInput.Add (local_28_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_33 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_33.AddToList( logic_uScriptAct_ModifyListGameObject_Target_33, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_33, out logic_uScriptAct_ModifyListGameObject_ListCount_33 );
 // The node works on a copy and hands back its list through ref. Block_List only changes through
@@ -113,19 +113,19 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_RemoveFromList_33()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
 		}
 	// Only this one block is passed as the target.
-	LocalMe.Add (local_28_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_33 = LocalMe.ToArray();
+	arrayInput.Add (local_28_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_33 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_33.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_33, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_33, out logic_uScriptAct_ModifyListGameObject_ListCount_33 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
@@ -144,18 +144,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_EmptyList_33()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_28_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_33 = LocalMe.ToArray();
+	arrayInput.Add (local_28_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_33 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_33 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_33.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_33, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_33, out logic_uScriptAct_ModifyListGameObject_ListCount_33 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
@@ -208,14 +208,14 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_In_37()
 	{
 {
-	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add (local_38_System_Single);
-	logic_uScriptAct_AddFloat_A_37 = LocalMe.ToArray();
+	System.Collections.Generic.List<System.Single> arrayInput = new System.Collections.Generic.List<System.Single>();
+	arrayInput.Add (local_38_System_Single);
+	logic_uScriptAct_AddFloat_A_37 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add (Distance_btw_blocks);
-	logic_uScriptAct_AddFloat_B_37 = LocalMe.ToArray();
+	System.Collections.Generic.List<System.Single> arrayInput = new System.Collections.Generic.List<System.Single>();
+	arrayInput.Add (Distance_btw_blocks);
+	logic_uScriptAct_AddFloat_B_37 = arrayInput.ToArray();
 }
 		// Each input is a one-element array, so the result is height plus spacing. A Y of 4.0 with
 		// Distance_btw_blocks of 1.5 gives 5.5. IntResult is not used.
@@ -304,14 +304,14 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_In_49()
 	{
 {
-	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add (local_48_System_Single);
-	logic_uScriptAct_AddFloat_A_49 = LocalMe.ToArray();
+	System.Collections.Generic.List<System.Single> arrayInput = new System.Collections.Generic.List<System.Single>();
+	arrayInput.Add (local_48_System_Single);
+	logic_uScriptAct_AddFloat_A_49 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<System.Single> LocalMe = new System.Collections.Generic.List<System.Single>();
-	LocalMe.Add (Distance_btw_blocks);
-	logic_uScriptAct_AddFloat_B_49 = LocalMe.ToArray();
+	System.Collections.Generic.List<System.Single> arrayInput = new System.Collections.Generic.List<System.Single>();
+	arrayInput.Add (Distance_btw_blocks);
+	logic_uScriptAct_AddFloat_B_49 = arrayInput.ToArray();
 }
 		logic_uScriptAct_AddFloat_uScriptAct_AddFloat_49.In( logic_uScriptAct_AddFloat_A_49, logic_uScriptAct_AddFloat_B_49, out logic_uScriptAct_AddFloat_FloatResult_49, out logic_uScriptAct_AddFloat_IntResult_49 );
 		local_45_System_Single = logic_uScriptAct_AddFloat_FloatResult_49;
@@ -368,13 +368,13 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_In_55()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_SetGameObjectPosition_Target_55 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_SetGameObjectPosition_Target_55 = arrayInput.ToArray();
 }
 		logic_uScriptAct_SetGameObjectPosition_Position_55 = local_72_UnityEngine_Vector3;
 		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_55.In(logic_uScriptAct_SetGameObjectPosition_Target_55, logic_uScriptAct_SetGameObjectPosition_Position_55, logic_uScriptAct_SetGameObjectPosition_AsOffset_55, logic_uScriptAct_SetGameObjectPosition_AsLocal_55);
@@ -393,18 +393,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_33;
 	void Relay_AddToList_56()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_56 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_56 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.AddToList( logic_uScriptAct_ModifyListGameObject_Target_56, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_56, out logic_uScriptAct_ModifyListGameObject_ListCount_56 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
@@ -419,18 +419,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	void Relay_RemoveFromList_56()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_56 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_56 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_56, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_56, out logic_uScriptAct_ModifyListGameObject_ListCount_56 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
@@ -445,18 +445,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	void Relay_EmptyList_56()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_56 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_56 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_56 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_56, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_56, out logic_uScriptAct_ModifyListGameObject_ListCount_56 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
@@ -475,13 +475,13 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	void Relay_In_57()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_SetGameObjectPosition_Target_57 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_SetGameObjectPosition_Target_57 = arrayInput.ToArray();
 }
 		logic_uScriptAct_SetGameObjectPosition_Position_57 = local_66_UnityEngine_Vector3;
 		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_57.In(logic_uScriptAct_SetGameObjectPosition_Target_57, logic_uScriptAct_SetGameObjectPosition_Position_57, logic_uScriptAct_SetGameObjectPosition_AsOffset_57, logic_uScriptAct_SetGameObjectPosition_AsLocal_57);
@@ -518,18 +518,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_56;
 	void Relay_AddToList_62()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_62 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_62 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_62.AddToList( logic_uScriptAct_ModifyListGameObject_Target_62, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_62, out logic_uScriptAct_ModifyListGameObject_ListCount_62 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
@@ -544,18 +544,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
 	void Relay_RemoveFromList_62()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_62 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_62 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_62.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_62, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_62, out logic_uScriptAct_ModifyListGameObject_ListCount_62 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
@@ -570,18 +570,18 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
 	void Relay_EmptyList_62()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
 	if( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
 		{
 		local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 		}
-	LocalMe.Add (local_54_UnityEngine_GameObject);
-	logic_uScriptAct_ModifyListGameObject_Target_62 = LocalMe.ToArray();
+	arrayInput.Add (local_54_UnityEngine_GameObject);
+	logic_uScriptAct_ModifyListGameObject_Target_62 = arrayInput.ToArray();
 }
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_ModifyListGameObject_GameObjectList_62 = arrayInput.ToArray();
 }
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_62.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_62, ref  logic_uScriptAct_ModifyListGameObject_GameObjectList_62, out logic_uScriptAct_ModifyListGameObject_ListCount_62 );
 Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
@@ -600,9 +600,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
 	void Relay_First_63()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_AccessListGameObject_GameObjectList_63 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_AccessListGameObject_GameObjectList_63 = arrayInput.ToArray();
 }
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_63.First( logic_uScriptAct_AccessListGameObject_GameObjectList_63, logic_uScriptAct_AccessListGameObject_Index_63, out logic_uScriptAct_AccessListGameObject_GameObj_63 );
 		local_54_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_63;
@@ -629,9 +629,9 @@ Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_62;
 	void Relay_Last_63()
 	{
 {
-	System.Collections.Generic.List<UnityEngine.GameObject> LocalMe = new System.Collections.Generic.List<UnityEngine.GameObject>();
-	LocalMe.AddRange(Block_List);
-	logic_uScriptAct_AccessListGameObject_GameObjectList_63 = LocalMe.ToArray();
+	System.Collections.Generic.List<UnityEngine.GameObject> arrayInput = new System.Collections.Generic.List<UnityEngine.GameObject>();
+	arrayInput.AddRange(Block_List);
+	logic_uScriptAct_AccessListGameObject_GameObjectList_63 = arrayInput.ToArray();
 }
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_63.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_63, logic_uScriptAct_AccessListGameObject_Index_63, out logic_uScriptAct_AccessListGameObject_GameObj_63 );
 		local_54_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_63;

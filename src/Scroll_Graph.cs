@@ -10,14 +10,14 @@ private void Relay_TurnOff_116()
      // A new one-element list is built on every call, so the toggle always receives the current
      // value of local_28_UnityEngine_GameObject, even if that value has changed since the last
      // call.
-     List<GameObject> properties = new List<GameObject>();
+     List<GameObject> targets = new List<GameObject>();
      if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
      }
-     properties.Add(local_28_UnityEngine_GameObject);
-     logic_uScriptAct_Toggle_Target_116 = properties.ToArray();
+     targets.Add(local_28_UnityEngine_GameObject);
+     logic_uScriptAct_Toggle_Target_116 = targets.ToArray();
      // logic_uScriptAct_Toggle_IgnoreChildren_116 is passed through unchanged and controls whether
      // child objects are affected.
      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.TurnOff(logic_uScriptAct_Toggle_Target_116, logic_uScriptAct_Toggle_IgnoreChildren_116);
@@ -25,14 +25,14 @@ private void Relay_TurnOff_116()
 
 private void Relay_Toggle_116()
 {
-     List<GameObject> properties = new List<GameObject>();
+     List<GameObject> targets = new List<GameObject>();
      if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
      }
-     properties.Add(local_28_UnityEngine_GameObject);
-     logic_uScriptAct_Toggle_Target_116 = properties.ToArray();
+     targets.Add(local_28_UnityEngine_GameObject);
+     logic_uScriptAct_Toggle_Target_116 = targets.ToArray();
      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.Toggle(logic_uScriptAct_Toggle_Target_116, logic_uScriptAct_Toggle_IgnoreChildren_116);
 }
 
@@ -403,58 +403,58 @@ private void Relay_TurnOn_157()
 {
      // Both objects are added on every call, in a fixed order, to a fresh list. The target array
      // is rebuilt each time and always holds two entries.
-     List<GameObject> properties = new List<GameObject>();
+     List<GameObject> targets = new List<GameObject>();
      if (local_158_UnityEngine_GameObject_previous != local_158_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_158_UnityEngine_GameObject_previous = local_158_UnityEngine_GameObject;
      }
-     properties.Add(local_158_UnityEngine_GameObject);
+     targets.Add(local_158_UnityEngine_GameObject);
      if (local_161_UnityEngine_GameObject_previous != local_161_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_161_UnityEngine_GameObject_previous = local_161_UnityEngine_GameObject;
      }
-     properties.Add(local_161_UnityEngine_GameObject);
-     logic_uScriptAct_Toggle_Target_157 = properties.ToArray();
+     targets.Add(local_161_UnityEngine_GameObject);
+     logic_uScriptAct_Toggle_Target_157 = targets.ToArray();
      logic_uScriptAct_Toggle_uScriptAct_Toggle_157.TurnOn(logic_uScriptAct_Toggle_Target_157, logic_uScriptAct_Toggle_IgnoreChildren_157);
 }
 
 private void Relay_TurnOff_157()
 {
-     List<GameObject> properties = new List<GameObject>();
+     List<GameObject> targets = new List<GameObject>();
      if (local_158_UnityEngine_GameObject_previous != local_158_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_158_UnityEngine_GameObject_previous = local_158_UnityEngine_GameObject;
      }
-     properties.Add(local_158_UnityEngine_GameObject);
+     targets.Add(local_158_UnityEngine_GameObject);
      if (local_161_UnityEngine_GameObject_previous != local_161_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_161_UnityEngine_GameObject_previous = local_161_UnityEngine_GameObject;
      }
-     properties.Add(local_161_UnityEngine_GameObject);
-     logic_uScriptAct_Toggle_Target_157 = properties.ToArray();
+     targets.Add(local_161_UnityEngine_GameObject);
+     logic_uScriptAct_Toggle_Target_157 = targets.ToArray();
      logic_uScriptAct_Toggle_uScriptAct_Toggle_157.TurnOff(logic_uScriptAct_Toggle_Target_157, logic_uScriptAct_Toggle_IgnoreChildren_157);
 }
 
 private void Relay_Toggle_157()
 {
-     List<GameObject> properties = new List<GameObject>();
+     List<GameObject> targets = new List<GameObject>();
      if (local_158_UnityEngine_GameObject_previous != local_158_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_158_UnityEngine_GameObject_previous = local_158_UnityEngine_GameObject;
      }
-     properties.Add(local_158_UnityEngine_GameObject);
+     targets.Add(local_158_UnityEngine_GameObject);
      if (local_161_UnityEngine_GameObject_previous != local_161_UnityEngine_GameObject ||
          m_RegisteredForEvents == false)
      {
          local_161_UnityEngine_GameObject_previous = local_161_UnityEngine_GameObject;
      }
-     properties.Add(local_161_UnityEngine_GameObject);
-     logic_uScriptAct_Toggle_Target_157 = properties.ToArray();
+     targets.Add(local_161_UnityEngine_GameObject);
+     logic_uScriptAct_Toggle_Target_157 = targets.ToArray();
      logic_uScriptAct_Toggle_uScriptAct_Toggle_157.Toggle(logic_uScriptAct_Toggle_Target_157, logic_uScriptAct_Toggle_IgnoreChildren_157);
 }
 
